@@ -1,0 +1,110 @@
+using GarveNo.Xrm.Configuration.Extension.Models;
+using Microsoft.Xrm.Sdk;
+using System.Collections.Specialized;
+using System.IO;
+using System.Net;
+using System.Text;
+
+internal static class ApiClient
+{
+  public static ApiResultWrapper SendGet(string path, uint tenantId)
+  {
+    return ApiClient.Call("https://api1.example/", "GET", path, tenantId, null);
+  }
+
+  public static ApiResultWrapper SendPost(
+    string path,
+    uint tenantId,
+    NameValueCollection payload = null)
+  {
+    return ApiClient.Call("https://api2.example/", "POST", path, tenantId, payload);
+  }
+
+  public static ApiResultWrapper SendPut(string path, uint tenantId)
+  {
+    return ApiClient.Call("https://api3.example/", "PUT", path, tenantId, null);
+  }
+
+  public static ApiResultWrapper SendDelete(string path, uint tenantId)
+  {
+    return ApiClient.Call("https://api4.example/", "GET", path, tenantId, null);
+  }
+
+  public static ApiResultWrapper SendPatch(string path, uint tenantId)
+  {
+    return ApiClient.Call("https://api5.example/", "PATCH", path, tenantId, null);
+  }
+
+  /// <summary>
+  /// Every verb goes through here; since UrlFormat is "{0}", the base address alone is the URL and
+  /// path travels as the body.
+  /// </summary>
+  private static ApiResultWrapper Call(
+    string baseAddress,
+    string method,
+    string path,
+    uint tenantId,
+    NameValueCollection payload = null)
+  {
+    try
+    {
+      HttpWebRequest httpWebRequest = WebRequest.CreateHttp(string.Format(ServiceConstants.UrlFormat, baseAddress));
+      httpWebRequest.KeepAlive = false;
+      httpWebRequest.Method = method;
+      // The user agent carries the tenant id as text, e.g. 42 becomes "42".
+      httpWebRequest.UserAgent = string.Format(ServiceConstants.UserAgentFormat, tenantId);
+      httpWebRequest.ContentType = "application/json";
+      // This counts characters of path while the body is its UTF-8 bytes, so the two agree only
+      // for ASCII text.
+      httpWebRequest.ContentLength = path.Length;
+      httpWebRequest.Accept = "application/json";
+      // 60000 ms, that is 60 seconds for the request.
+      httpWebRequest.Timeout = 60000;
+      httpWebRequest.Headers["Tenant-Id"] = ServiceConstants.DefaultHeaderValue;
+      if (payload != null)
+        httpWebRequest.Headers.Add(payload);
+      using (Stream requestStream = httpWebRequest.GetRequestStream())
+      {
+        if (requestStream == null)
+          throw new InvalidPluginExecutionException("Failed to load API Request payload");
+        byte[] bytes = Encoding.UTF8.GetBytes(path);
+        requestStream.Write(bytes, 0, bytes.Length);
+        requestStream.Flush();
+      }
+      ApiResultWrapper apiResultWrapper = null;
+      string responseText = null;
+      WebResponse response = httpWebRequest.GetResponse();
+      if (response != null)
+      {
+        Stream responseStream = response.GetResponseStream();
+        if (responseStream != null)
+        {
+          using (StreamReader streamReader = new StreamReader(responseStream))
+            responseText = streamReader.ReadToEnd();
+        }
+      }
+      // An empty or whitespace response counts as success with no data.
+      if (!string.IsNullOrWhiteSpace(responseText))
+        apiResultWrapper = JsonHelper.Deserialize<ApiResultWrapper>(responseText);
+      else
+        apiResultWrapper = new ApiResultWrapper()
+        {
+          Success = true,
+          Message = "",
+          Type = null,
+          Data = null
+        };
+      return apiResultWrapper;
+    }
+    catch (WebException ex)
+    {
+      HttpWebResponse response;
+      // HTTP error statuses become a plugin exception with code and name, e.g. "503 ->
+      // ServiceUnavailable"; timeouts and connection failures carry no response and are rethrown
+      // unchanged.
+      if ((response = ex.Response as HttpWebResponse) != null)
+        throw new InvalidPluginExecutionException(string.Format("API ({0}) is not available. -> {1}", (int) response.StatusCode, response.StatusCode));
+      throw;
+    }
+  }
+}

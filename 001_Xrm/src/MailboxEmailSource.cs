@@ -1,0 +1,47 @@
+using GarveNo.Xrm.DynamicMailbox;
+using GarveNo.Xrm.DynamicMailbox.Models;
+using Microsoft.Xrm.Sdk;
+using System;
+using System.Collections.Generic;
+
+abstract class MailboxEmailSource {
+    protected readonly IOrganizationService service;
+
+    /// <summary>
+    /// Owner mode yields EmailListService, Recipient yields EmailMailboxQuery; any other Mode
+    /// throws NotImplementedException.
+    /// </summary>
+    public static MailboxEmailSource Create(IOrganizationService service, Mode mode) {
+
+        switch (mode) {
+            case Mode.Owner: return new EmailListService(service);
+            case Mode.Recipient: return new EmailMailboxQuery(service);
+            default: throw new NotImplementedException();
+        }
+
+    }
+    protected MailboxEmailSource(IOrganizationService service) {
+        this.service = service;
+    }
+
+    /// <summary>
+    /// Routes by folder only; which query runs for that folder depends on the subclass chosen by
+    /// Create.
+    /// </summary>
+    public IEnumerable<EmailViewModel> GetEmails(ListOptions options) {
+        switch (options.Folder) {
+            case Folder.Inbox: return GetInboxEmails(options);
+            case Folder.Drafts: return FetchQueuedEmails(options);
+            case Folder.Outbox: return FetchRecipientEmails(options);
+            case Folder.SentItems: return FetchMailboxEmails(options);
+            // Any Folder value outside these four, including an integer cast to Folder, throws;
+            // the message carries the numeric value because an undefined enum value has no name.
+            default: throw new NotImplementedException($"Unexpected value: Folder = {(int)options.Folder}");
+        }
+    }
+    protected abstract IEnumerable<EmailViewModel> GetInboxEmails(ListOptions options);
+    protected abstract IEnumerable<EmailViewModel> FetchQueuedEmails(ListOptions options);
+    protected abstract IEnumerable<EmailViewModel> FetchRecipientEmails(ListOptions options);
+    protected abstract IEnumerable<EmailViewModel> FetchMailboxEmails(ListOptions options);
+
+}

@@ -1,0 +1,403 @@
+using GarveNo.Xrm.Configuration.Extension.Models;
+using Microsoft.Xrm.Sdk;
+using Microsoft.Xrm.Sdk.Query;
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Reflection;
+using GarveNo.Xrm.Common.Extension;
+using GarveNo.Xrm.Framework.Core;
+
+public abstract class ExtensionBase : PluginBaseClass
+{
+    protected RegistrationApiClient ApiClient;
+
+    /// <summary>
+    /// Handles actions the base does not recognise; its exceptions are converted to failed results
+    /// by ExecuteAction.
+    /// </summary>
+    public abstract PluginResultWrapper OnExecuteAction(
+        IPluginExecutionContext context,
+        IOrganizationService service,
+        ITracingService trace,
+        string action,
+        Dictionary<string, string> parameters);
+
+    protected ExtensionBase(
+        ExtensionConfig config, bool useSandbox = true) : base(config)
+    {
+        // Sandbox is the default; pass useSandbox false to target the production registration API.
+        ApiClient = useSandbox ?
+            (RegistrationApiClient)new SandboxRegistrationApi() :
+            new ProductionRegistrationApi();
+    }
+
+    protected ushort ProductCode => CrmSchema.__nf65ff6721d223be5995cb84e();
+
+    protected override PluginResultWrapper ExecuteAction(
+        IPluginExecutionContext context, IOrganizationService service,
+        ITracingService trace, string action,
+        Dictionary<string, string> parameters)
+    {
+        PluginResultWrapper pluginResult;
+
+        try
+        {
+            // The inner try exists only so NotImplementedException hands the action to the derived
+            // plugin; anything else, including exceptions thrown by OnExecuteAction, falls to the
+            // outer catch.
+            try
+            {
+                var flags = 0u;
+
+                var apiResult = InternalExecuteAction(context, service, trace, action, parameters);
+
+                // A remote failure still returns normally, so FlagRemoteError tells the caller the
+                // service refused, as opposed to FlagLocalError for exceptions raised here.
+                if (!apiResult.Success) flags |= PluginResultWrapper.FlagRemoteError;
+
+                pluginResult = new PluginResultWrapper
+                {
+                    Success = apiResult.Success,
+                    Flags = flags,
+                    Message = apiResult.Message,
+                    Type = apiResult.Type,
+                    Data = apiResult.Data
+                };
+            }
+            catch (NotImplementedException)
+            {
+                // Reached for actions this base does not handle and for GetOrgFormUrl, which
+                // always throws NotImplementedException.
+                pluginResult = OnExecuteAction(context, service, trace, action, parameters);
+            }
+        }
+        catch (Exception ex)
+        {
+            // Exceptions become a failed result with FlagLocalError instead of propagating, so
+            // callers always get a PluginResultWrapper; Data is null in this case.
+            trace.Trace($"{nameof(ExecuteAction)}(), {action}, Msg: {ex.GetType().Name}:{ex.Message}");
+            pluginResult = new PluginResultWrapper
+            {
+                Success = false,
+                Message = ex.Message,
+                Data = null,
+                Flags = PluginResultWrapper.FlagLocalError
+            };
+        }
+
+        return pluginResult;
+    }
+
+    private ApiResultWrapper InternalExecuteAction(
+        IPluginExecutionContext context, IOrganizationService service,
+        ITracingService trace, string action,
+        Dictionary<string, string> parameters)
+    {
+        ApiResultWrapper apiResult = new ApiResultWrapper();
+        string aggregateKey;
+        RegFormValues v;
+        NameValueCollection headers;
+
+        const string caseTitleKey = "CaseTitle";
+
+        if (IsActionEqual(action, eActionNames.Upgrade))
+        {
+            // ServerUrl is required because it is indexed directly below; a missing key would
+            // otherwise throw KeyNotFoundException.
+            if (!parameters.ContainsKey("ServerUrl"))
+            {
+                trace.Trace("Invalid Upgrade argument");
+                throw CreatePluginException(OperationStatus.Failed.ToString());
+            }
+
+            // With no stored SubscriptionKey entry, FirstOrDefault yields null and ProductKey is
+            // sent as null rather than failing here.
+            aggregateKey = ConfigurationQueries.GetConfigurationEntries(service, CrmSchema, new[] { eConfigurationItem.SubscriptionKey })
+                .FirstOrDefault()?.Value;
+
+            var statusRequest = new StatusRequest
+            {
+                OrgPackageInfo = new OrgPackageInfo
+                {
+                    OrgUniqueName = GetOrganizationName(context),
+                    OrgId = GetOrganizationId(context),
+                    ServerUrl = parameters["ServerUrl"],
+                    ProductCode = ProductCode
+                },
+                ProductKey = aggregateKey,
+                ListAllPlans = true
+            };
+
+            var statusResponse = statusRequest.Serialize();
+
+            apiResult = ApiClient.Status(statusResponse, ProductCode);
+        }
+
+        else if (IsActionEqual(action, eActionNames.Subscribe))
+        {
+            // Both keys are indexed directly below, so each must exist before deserializing the
+            // form values.
+            if (!parameters.ContainsKey("SubscribeVals") || !parameters.ContainsKey("PostUrl"))
+            {
+                trace.Trace("Configure plugin first.");
+                throw CreatePluginException("Configure plugin first.");
+            }
+
+            var formStr = parameters["SubscribeVals"];
+            string signUpUrl = parameters["PostUrl"];
+            // OrgPackageInfo from the submitted form is replaced so the organization id, name and
+            // product code always come from the execution context.
+            v = formStr.Deserialize<RegFormValues>();
+            v.OrgPackageInfo = new OrgPackageInfo
+            {
+                OrgId = GetOrganizationId(context),
+                ServerUrl = signUpUrl,
+                OrgUniqueName = GetOrganizationName(context),
+                ProductCode = ProductCode
+            };
+            headers = CreateNameValueCollection();
+            // The header carries the record count from GetOrgSubscriptionIKey as text, e.g. "3"
+            // when three records match.
+            headers["_aggregateKey"] = GetOrgSubscriptionIKey(service).ToString();
+            apiResult = ApiClient.Subscribe(v.Serialize(), ProductCode, headers);
+        }
+
+        else if (IsActionEqual(action, eActionNames.UnSubscribe))
+        {
+            var unSubscribeRequest = new UnsubscribeRequest
+            {
+                OrgPackageInfo = new OrgPackageInfo
+                {
+                    OrgId = context.OrganizationId,
+                    ServerUrl = "UpgradeUrl",
+                    OrgUniqueName = context.OrganizationName,
+                    ProductCode = ProductCode,
+                }
+            };
+
+            apiResult = ApiClient.Unsubscribe(unSubscribeRequest.Serialize(), ProductCode);
+        }
+
+        else if (IsActionEqual(action, eActionNames.GetCrmConnectivity))
+        {
+            var crmAccInfo = new OrgPackageInfo
+            {
+                OrgId = context.OrganizationId,
+                OrgUniqueName = context.OrganizationName,
+                ProductCode = ProductCode,
+                ServerUrl = "UrlBase"
+            };
+
+            apiResult = ApiClient.TestCrmCredentials(crmAccInfo.Serialize(), ProductCode);
+        }
+
+        else if (IsActionEqual(action, eActionNames.GetOrgFormUrl))
+        {
+            throw new NotImplementedException();
+        }
+
+        else if (IsActionEqual(action, eActionNames.GetUpgradeScreenType))
+        {
+            // A missing or blank title is rejected before any record is created.
+            if (!parameters.ContainsKey(caseTitleKey) || string.IsNullOrWhiteSpace(parameters[caseTitleKey]))
+            {
+                trace.Trace("Invalid GetUpgradeScreenType argument");
+                throw new InvalidPluginExecutionException(OperationStatus.Failed.ToString());
+            }
+
+            const string customCaseStatus = @"No se puede crear una organización de prueba.";
+
+            var caseTitle = parameters[caseTitleKey];
+            var custoCase = new Entity(CrmSchema.__nc9f4462ccc51faeb8799d064())
+            {
+                [CrmSchema.__n2b29f93eeadb218836e2aad3()] = customCaseStatus,
+                [CrmSchema.__n73545085c3802a82a0353d24()] = caseTitle
+            };
+
+            // The case record is created in CRM before the success result is built; if Create
+            // throws, no result is set here and the outer handler reports the failure.
+            service.Create(custoCase);
+            // Success with Ready type signals the caller that the case was recorded; no remote
+            // call is made for this action.
+            apiResult = new ApiResultWrapper { Success = true, Message = "", Type = OperationStatus.Ready.ToString(), Data = null };
+        }
+
+        else
+        {
+            // Unknown actions throw NotImplementedException so ExecuteAction can route them to
+            // OnExecuteAction.
+            throw new NotImplementedException();
+        }
+
+        return apiResult;
+    }
+
+    private int GetOrgSubscriptionIKey(IOrganizationService service)
+    {
+        // Counts records of this entity whose flag field is not true; ColumnSet(false) and a page
+        // size of 1 keep the payload minimal, since only TotalRecordCount is used.
+        var query = new QueryExpression(CrmSchema.__nc8a41f18a42b61d055ab4cf3())
+        {
+            ColumnSet = new ColumnSet(false),
+            Criteria = new FilterExpression
+            {
+                FilterOperator = LogicalOperator.And,
+                Conditions =
+                {
+                    new ConditionExpression(CrmSchema.__n6180869898d6110614396be0(), ConditionOperator.NotEqual, true)
+                }
+            },
+            PageInfo = new PagingInfo
+            {
+                ReturnTotalRecordCount = true,
+                PageNumber = 1,
+                PagingCookie = null,
+                Count = 1
+            }
+        };
+
+        // TotalRecordCount is populated because ReturnTotalRecordCount is set; with no matching
+        // records the key sent is 0.
+        return service.RetrieveMultiple(query).TotalRecordCount;
+    }
+
+    internal static Type GetExceptionType(Exception a)
+    {
+        return a.GetType();
+    }
+
+    internal static string GetMemberName(MemberInfo a)
+    {
+        return a.Name;
+    }
+
+    internal static string GetExceptionMessage(Exception a)
+    {
+        return a.Message;
+    }
+
+    internal static string ConcatStrings(string[] a)
+    {
+        return string.Concat(a);
+    }
+
+    internal static void Trace(ITracingService a, string c, object[] e)
+    {
+        a.Trace(c, e);
+    }
+
+    /// <summary>
+    /// Ordinal, case-sensitive comparison; action names must match exactly.
+    /// </summary>
+    internal static bool IsActionEqual(string a, string c)
+    {
+        return string.Equals(a, c);
+    }
+
+    internal static InvalidPluginExecutionException CreatePluginException(string a)
+    {
+        return new InvalidPluginExecutionException(a);
+    }
+
+    internal static string GetOrganizationName(IExecutionContext a)
+    {
+        return a.OrganizationName;
+    }
+
+    internal static Guid GetOrganizationId(IExecutionContext a)
+    {
+        return a.OrganizationId;
+    }
+
+    internal static NameValueCollection CreateNameValueCollection()
+    {
+        return new NameValueCollection();
+    }
+
+    internal static QueryExpression CreateQueryExpression(string a)
+    {
+        return new QueryExpression(a);
+    }
+
+    internal static ColumnSet CreateColumnSet(bool a)
+    {
+        return new ColumnSet(a);
+    }
+
+    internal static void SetColumnSet(QueryExpression a, ColumnSet c)
+    {
+        a.ColumnSet = c;
+    }
+
+    internal static FilterExpression CreateFilterExpression()
+    {
+        return new FilterExpression();
+    }
+
+    internal static void SetFilterOperator(FilterExpression a, LogicalOperator c)
+    {
+        a.FilterOperator = c;
+    }
+
+    internal static DataCollection<ConditionExpression> GetConditions(FilterExpression a)
+    {
+        return a.Conditions;
+    }
+
+    internal static ConditionExpression CreateConditionExpression(
+        string a,
+        ConditionOperator c,
+        object e)
+    {
+        return new ConditionExpression(a, c, e);
+    }
+
+    internal static void SetCriteria(QueryExpression a, FilterExpression c)
+    {
+        a.Criteria = c;
+    }
+
+    internal static PagingInfo CreatePagingInfo()
+    {
+        return new PagingInfo();
+    }
+
+    internal static void SetReturnTotalRecordCount(PagingInfo a, bool c)
+    {
+        a.ReturnTotalRecordCount = c;
+    }
+
+    internal static void SetPageNumber(PagingInfo a, int c)
+    {
+        a.PageNumber = c;
+    }
+
+    internal static void SetPagingCookie(PagingInfo a, string c)
+    {
+        a.PagingCookie = c;
+    }
+
+    internal static void SetPageCount(PagingInfo a, int c)
+    {
+        a.Count = c;
+    }
+
+    internal static void SetPageInfo(QueryExpression a, PagingInfo c)
+    {
+        a.PageInfo = c;
+    }
+
+    internal static EntityCollection RetrieveMultiple(
+        IOrganizationService a,
+        QueryBase c)
+    {
+        return a.RetrieveMultiple(c);
+    }
+
+    internal static int GetTotalRecordCount(EntityCollection a)
+    {
+        return a.TotalRecordCount;
+    }
+}

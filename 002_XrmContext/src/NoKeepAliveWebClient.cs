@@ -1,0 +1,20 @@
+using System;
+using System.Net;
+
+internal class NoKeepAliveWebClient : WebClient
+{
+	protected override WebRequest GetWebRequest(Uri uri)
+	{
+		WebRequest webRequest = base.GetWebRequest(uri);
+		if (webRequest is HttpWebRequest)
+		{
+			NoKeepAliveWebClient.SetKeepAlive(webRequest as HttpWebRequest, false);
+		}
+		return webRequest;
+	}
+
+	internal static void SetKeepAlive(HttpWebRequest a, bool c)
+	{
+		a.KeepAlive = c;
+	}
+}

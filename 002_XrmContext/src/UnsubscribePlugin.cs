@@ -1,0 +1,56 @@
+using System;
+using Microsoft.Xrm.Sdk;
+using GarveNo.Xrm.Configuration.Extension.Models;
+
+/// <summary>
+/// Cancels the organisation's subscription with the registration service when the extension's
+/// record is removed.
+/// </summary>
+internal abstract class UnsubscribePlugin : IPlugin
+{
+	protected readonly RegistrationApiClient Client;
+	protected readonly ExtensionConfig Product;
+	protected UnsubscribePlugin(ExtensionConfig initialization, bool useCw = true)
+	{
+		Product = initialization;
+
+		// The flag picks which registration endpoint is called; by default the sandbox client is
+		// used.
+		if (useCw)
+		{
+			Client = new SandboxRegistrationApi();
+			return;
+		}
+		Client = new ProductionRegistrationApi();
+	}
+
+	public void Execute(IServiceProvider serviceProvider)
+	{
+		var executionContext = (IPluginExecutionContext)serviceProvider.GetService(typeof(IPluginExecutionContext));
+		var factory = (IOrganizationServiceFactory)serviceProvider.GetService(typeof(IOrganizationServiceFactory));
+		var organizationService = factory.CreateOrganizationService(executionContext.UserId);
+		var target = (EntityReference)executionContext.InputParameters["Target"];
+		// Only the subscribed column is requested, so the name read below comes back only if the
+		// platform returns it anyway; otherwise the comparison sees null and nothing is sent.
+		var entity = organizationService.Retrieve(target.LogicalName, target.Id, new Microsoft.Xrm.Sdk.Query.ColumnSet(new string[] { "ddo_subscribed" }));
+		if (string.Equals(Product.ProductName, entity.GetAttributeValue<string>("ddo_name"))) // only stop subscription on the dynamicvat, other extension are not concerned
+		{
+			var request = new UnsubscribeRequest
+			{
+				OrgPackageInfo = new OrgPackageInfo
+				{
+					ProductCode = Product.ProductCode,
+					OrgId = executionContext.OrganizationId,
+					OrgUniqueName = executionContext.OrganizationName,
+					ServerUrl = "not available"
+				}
+			};
+			// A failed call throws, which makes the platform roll back the delete, so the record
+			// stays while the subscription is still active.
+			if (!Client.Unsubscribe(JsonSerializerHelper.Serialize(request), Product.ProductCode).Success)
+			{
+				throw new InvalidPluginExecutionException("cannot unsubscribe");
+			}
+		}
+	}
+}

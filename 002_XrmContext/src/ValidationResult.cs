@@ -1,0 +1,16 @@
+internal class ValidationResult
+{
+	private bool isValid;
+
+	public bool IsValid
+	{
+		get
+		{
+			return this.isValid;
+		}
+		set
+		{
+			this.isValid = value;
+		}
+	}
+}

@@ -1,0 +1,14 @@
+internal static class VatConfigKeys
+{
+    /// <summary>
+    /// Passed to the base of WebProxy as its enabled flag.
+    /// </summary>
+    internal static readonly bool IsEnabled = true;
+    /// <summary>
+    /// Key names inside the DynamicVAT configuration. Renaming a key orphans any value already
+    /// stored under the old name.
+    /// </summary>
+    internal static readonly string DefaultRateKey = "VAT/DefaultRate";
+    internal static readonly string EnableWriteInKey = "VAT/EnableWriteIn";
+    internal static readonly string EnableInheritanceKey = "VAT/EnableInheritance";
+}
