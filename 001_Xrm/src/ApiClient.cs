@@ -9,7 +9,8 @@ internal static class ApiClient
 {
   public static ApiResultWrapper SendGet(string path, uint tenantId)
   {
-    return ApiClient.Call("https://api1.example/", "GET", path, tenantId, null);
+    // The status request travels as a body, which GET cannot carry.
+    return ApiClient.Call("https://api1.example/", "POST", path, tenantId, null);
   }
 
   public static ApiResultWrapper SendPost(
@@ -27,7 +28,7 @@ internal static class ApiClient
 
   public static ApiResultWrapper SendDelete(string path, uint tenantId)
   {
-    return ApiClient.Call("https://api4.example/", "GET", path, tenantId, null);
+    return ApiClient.Call("https://api4.example/", "DELETE", path, tenantId, null);
   }
 
   public static ApiResultWrapper SendPatch(string path, uint tenantId)
@@ -54,9 +55,7 @@ internal static class ApiClient
       // The user agent carries the tenant id as text, e.g. 42 becomes "42".
       httpWebRequest.UserAgent = string.Format(ServiceConstants.UserAgentFormat, tenantId);
       httpWebRequest.ContentType = "application/json";
-      // This counts characters of path while the body is its UTF-8 bytes, so the two agree only
-      // for ASCII text.
-      httpWebRequest.ContentLength = path.Length;
+      httpWebRequest.ContentLength = Encoding.UTF8.GetByteCount(path);
       httpWebRequest.Accept = "application/json";
       // 60000 ms, that is 60 seconds for the request.
       httpWebRequest.Timeout = 60000;

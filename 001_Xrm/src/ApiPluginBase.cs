@@ -9,7 +9,7 @@ using GarveNo.Xrm.Configuration.Extension.Models;
 
 public abstract class ApiPluginBase : ConfiguredPlugin
 {
-    protected readonly IPluginConfiguration Configuration;
+    protected readonly ExtensionConfig Configuration;
     protected readonly ushort ProductCode;
 
     /// <summary>
@@ -18,7 +18,7 @@ public abstract class ApiPluginBase : ConfiguredPlugin
     /// </summary>
     public abstract PluginResultWrapper ExecuteFallback(IPluginExecutionContext c, IOrganizationService ios, ITracingService its, string param, Dictionary<string, string> parameters);
 
-    protected ApiPluginBase(IPluginConfiguration configuration) : base(configuration)
+    protected ApiPluginBase(ExtensionConfig configuration) : base(configuration)
     {
         this.Configuration = configuration;
         this.ProductCode = configuration.GetProductCode();
@@ -127,10 +127,10 @@ public abstract class ApiPluginBase : ConfiguredPlugin
 
             // Each update creates a new configuration record and does not overwrite an existing
             // one; readers take the first entry returned for this name.
-            ios.Create(new Entity(Configuration.GetConfigEntityName())
+            ios.Create(new Entity(Configuration.GetEntityLogicalName())
             {
-                [Configuration.GetConfigNameField()] = "98469F6E-CC29-44CA-9FD6-0C2436EF1F07",
-                [Configuration.GetConfigValueField()] = updateData
+                [Configuration.GetNameAttribute()] = "98469F6E-CC29-44CA-9FD6-0C2436EF1F07",
+                [Configuration.GetValueAttribute()] = updateData
             });
 
             result = new ApiResultWrapper {Success = true, Message = "", Type = "update", Data = null};

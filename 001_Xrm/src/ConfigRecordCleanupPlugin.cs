@@ -1,4 +1,3 @@
-using GarveNo.Xrm.Configuration.Client;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Query;
@@ -30,9 +29,9 @@ public abstract class ConfigRecordCleanupPlugin : IPlugin
     /// The attribute name comes from the configuration once, at construction, so one registered
     /// instance always filters on the same field.
     /// </summary>
-    public ConfigRecordCleanupPlugin(IConfigRecordCleanupConfiguration config)
+    public ConfigRecordCleanupPlugin(ConfigurationTarget config)
     {
-        this.ConfigName = config.GetConfigNameField();
+        this.ConfigName = config.GetNameAttribute();
     }
 
     public void Execute(IServiceProvider serviceProvider)

@@ -7,20 +7,20 @@ using Microsoft.Xrm.Sdk;
 
 internal static class ConfigurationLoader
 {
-    public static ConfigurationResult LoadConfiguration(IOrganizationService ios, Guid organizationId, IPluginConfiguration configuration)
+    public static ParseResult LoadConfiguration(IOrganizationService ios, Guid organizationId, ExtensionConfig configuration)
     {
         // When no entry is stored, a null key is passed to the parser.
         var cfgItem = ConfigurationQueries.GetConfigurationEntries(ios, configuration, new[] {"98469F6E-CC29-44CA-9FD6-0C2436EF1F07"}).FirstOrDefault()?.Value;
 
-        var product = ProductKeyParser.ParseProductKey(new ConfigurationRequest
+        var product = ProductKeyParser.ParseProductKey(new LicenseRequest
         {
             OrganizationId = organizationId.ToString(),
-            ProductKey = cfgItem
+            LicenseKey = cfgItem
         });
 
         // A key parsed for a different product counts as no key; the flag can be cleared here but
         // never set.
-        product.HasProductKey &= product.ProductCode == configuration.GetProductCode();
+        product.Success &= product.ProductId == configuration.GetProductCode();
 
         return product;
     }

@@ -43,10 +43,10 @@ public abstract class ConfiguredPlugin : IPlugin
 	/// Reads the config name field, the config value field and the product code from the config object.
 	/// </summary>
 	/// <param name="config">Plugin configuration.</param>
-	protected ConfiguredPlugin(IPluginConfiguration config)
+	protected ConfiguredPlugin(ExtensionConfig config)
 	{
-		this.configNameField = config.GetConfigNameField();
-		this.configValueField = config.GetConfigValueField();
+		this.configNameField = config.GetNameAttribute();
+		this.configValueField = config.GetValueAttribute();
 		// The key is "ddpl_config_" followed by the product code; the name condition must start
 		// with it, and every occurrence of it is removed from the value to leave the token.
 		this.retrieveMultipleConfigurationEntity = string.Format("{0}_config_{1}", "ddpl", config.GetProductCode());

@@ -30,7 +30,7 @@ abstract class MailboxEmailSource {
     /// </summary>
     public IEnumerable<EmailViewModel> GetEmails(ListOptions options) {
         switch (options.Folder) {
-            case Folder.Inbox: return GetInboxEmails(options);
+            case Folder.Inbox: return FetchReceivedEmails(options);
             case Folder.Drafts: return FetchQueuedEmails(options);
             case Folder.Outbox: return FetchRecipientEmails(options);
             case Folder.SentItems: return FetchMailboxEmails(options);
@@ -39,7 +39,7 @@ abstract class MailboxEmailSource {
             default: throw new NotImplementedException($"Unexpected value: Folder = {(int)options.Folder}");
         }
     }
-    protected abstract IEnumerable<EmailViewModel> GetInboxEmails(ListOptions options);
+    protected abstract IEnumerable<EmailViewModel> FetchReceivedEmails(ListOptions options);
     protected abstract IEnumerable<EmailViewModel> FetchQueuedEmails(ListOptions options);
     protected abstract IEnumerable<EmailViewModel> FetchRecipientEmails(ListOptions options);
     protected abstract IEnumerable<EmailViewModel> FetchMailboxEmails(ListOptions options);

@@ -3,20 +3,20 @@ using System.Globalization;
 
 internal static class ProductKeyParser
 {
-	public static ConfigurationResult ParseProductKey(ConfigurationRequest request)
+	public static ParseResult ParseProductKey(LicenseRequest request)
 	{
-		ConfigurationResult result = new ConfigurationResult ();
+		ParseResult result = new ParseResult ();
 		try
 		{
-			bo version;
+			LicenseVersion version;
 			string key;
-			TextUtilities.SplitVersionKey (request.aay, out version, out key);
-			if (version != bo.Version1)
+			TextUtilities.SplitVersionKey (request.LicenseKey, out version, out key);
+			if (version != LicenseVersion.Version1)
 			{
-				result.zz = false;
+				result.Success = false;
 				return result;
 			}
-			string organizationHash = TextUtilities.ComputeSha256Hex (NormalizeCase (request.aax));
+			string organizationHash = TextUtilities.ComputeSha256Hex (NormalizeCase (request.OrganizationId));
 			organizationHash = TextUtilities.XorHex (TextUtilities.Left (organizationHash, 16), TextUtilities.Right (organizationHash, 16));
 			string organizationPrefix = TextUtilities.Left (TextUtilities.ComputeSha256Hex (organizationHash), 8);
 			string keyPrefix = TextUtilities.Left (key, 8);
@@ -47,21 +47,21 @@ internal static class ProductKeyParser
 			int value5 = TextUtilities.ParseIntBase (Slice (data, 12, 2), 16);
 			int value6 = TextUtilities.ParseIntBase (Slice (data, 14, 2), 16);
 			DateTime issuedAt = TextUtilities.Epoch.AddHours ((double)TextUtilities.ParseLongBase (Slice (data, 16, 6), 16));
-			result.aad = issuedAt;
-			result.aaa = code1;
-			result.aab = code2;
-			result.aac = version;
-			result.zz = true;
-			result.aae.SetValue (Module.ce<string> (3506750331u), value1);
-			result.aae.SetValue (Module.cg<string> (2560318489u), value2);
-			result.aae.SetValue (Module.cg<string> (206263908u), value3);
-			result.aae.SetValue (Module.ce<string> (1845660290u), value4);
-			result.aae.SetValue (Module.ce<string> (4260347151u), value5);
-			result.aae.SetValue (Module.cg<string> (1734034757u), value6);
+			result.ExpirationDate = issuedAt;
+			result.ProductId = code1;
+			result.Edition = code2;
+			result.Version = version;
+			result.Success = true;
+			result.Properties.Set (Module.ce<string> (3506750331u), value1);
+			result.Properties.Set (Module.cg<string> (2560318489u), value2);
+			result.Properties.Set (Module.cg<string> (206263908u), value3);
+			result.Properties.Set (Module.ce<string> (1845660290u), value4);
+			result.Properties.Set (Module.ce<string> (4260347151u), value5);
+			result.Properties.Set (Module.cg<string> (1734034757u), value6);
 		}
 		catch
 		{
-			result.zz = false;
+			result.Success = false;
 		}
 		return result;
 	}

@@ -6,14 +6,14 @@ internal class SettingsBase
 
 	protected SettingsBase()
 	{
-		this.Edition = bo.Unspecified;
+		this.Edition = LicenseVersion.Unspecified;
 	}
 
-	public bo Edition
+	public LicenseVersion Edition
 	{
 		get
 		{
-			return (bo)this.store [Module.cd<string> (3834709274u)];
+			return (LicenseVersion)this.store [Module.cd<string> (3834709274u)];
 		}
 		set
 		{

@@ -1,4 +1,3 @@
-using GarveNo.Xrm.Configuration.Client;
 using GarveNo.Xrm.Configuration.Extension.Models;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
@@ -9,13 +8,13 @@ using System;
 /// Base for plugins that, when a solution is removed, ask the licensing service to end this
 /// organisation's subscription for one product.
 /// </summary>
-internal abstract class SolutionUnsubscribePlugin : IPlugin
+public abstract class SolutionUnsubscribePlugin : IPlugin
 {
     protected readonly ushort productCode;
 
     protected readonly string solutionUniqueName;
 
-    protected SolutionUnsubscribePlugin(IPluginConfiguration config)
+    protected SolutionUnsubscribePlugin(ExtensionConfig config)
     {
         this.productCode = config.GetProductCode();
         this.solutionUniqueName = config.GetSolutionUniqueName();

@@ -43,9 +43,9 @@ internal static class TextUtilities
 		return TextUtilities.Right ((left ^ right).ToString (Module.ch<string> (2933876412u)).PadLeft (a.Length, '0'), a.Length);
 	}
 
-	internal static void SplitVersionKey(string a, out bo c, out string e)
+	internal static void SplitVersionKey(string a, out LicenseVersion c, out string e)
 	{
-		c = bo.Unspecified;
+		c = LicenseVersion.Unspecified;
 		e = string.Empty;
 		if (IsNullOrBlank (a))
 		{
@@ -64,8 +64,8 @@ internal static class TextUtilities
 		{
 			'/'
 		});
-		bo version;
-		if (!Enum.TryParse<bo> (array[0], out version))
+		LicenseVersion version;
+		if (!Enum.TryParse<LicenseVersion> (array[0], out version))
 		{
 			return;
 		}

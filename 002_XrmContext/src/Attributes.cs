@@ -9,13 +9,14 @@ internal enum PluginStage
 
 public interface ExtensionConfig : ConfigurationTarget
 {
-	string GetDescription();
-	ushort GetCode();
+	string GetConfigName();
+	ushort GetProductCode();
+	string GetSolutionUniqueName();
 }
 
 public interface ConfigurationTarget
 {
-	string GetSchemaName();
-	string GetLogicalName();
-	string GetDisplayName();
+	string GetEntityLogicalName();
+	string GetNameAttribute();
+	string GetValueAttribute();
 }

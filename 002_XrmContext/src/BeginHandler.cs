@@ -29,7 +29,7 @@ public abstract class DuplicateRemovalPlugin : IPlugin
 	{
 		// The attribute compared on is the configured plugin assembly name, set once at
 		// construction.
-		AttributeName = initialization.PluginAssemblyName;
+		AttributeName = initialization.GetNameAttribute();
 	}
 	public void Execute(IServiceProvider serviceProvider)
 	{

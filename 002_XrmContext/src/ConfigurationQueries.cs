@@ -50,7 +50,7 @@ internal static class ConfigurationQueries
 		ConfigurationEntryFactory factory = new ConfigurationEntryFactory();
 		factory.NameAttribute = cip.GetNameAttribute();
 		factory.ValueAttribute = cip.GetValueAttribute();
-		string entityName = cip.GetEntityName();
+		string entityName = cip.GetEntityLogicalName();
 		QueryExpression query = ConfigurationQueries.CreateQueryExpression();
 		ConfigurationQueries.SetEntityName(query, entityName);
 		ConfigurationQueries.SetColumnSet(query, ConfigurationQueries.CreateColumnSet(new string[]

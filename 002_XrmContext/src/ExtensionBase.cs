@@ -8,10 +8,13 @@ using System.Linq;
 using System.Reflection;
 using GarveNo.Xrm.Common.Extension;
 using GarveNo.Xrm.Framework.Core;
+using OperationStatus = GarveNo.Xrm.Framework.Core.OperationStatus;
 
-public abstract class ExtensionBase : PluginBaseClass
+public abstract class ExtensionBase : ConfiguredPlugin
 {
     protected RegistrationApiClient ApiClient;
+
+    internal readonly VatConfigDefinition CrmSchema;
 
     /// <summary>
     /// Handles actions the base does not recognise; its exceptions are converted to failed results
@@ -24,9 +27,10 @@ public abstract class ExtensionBase : PluginBaseClass
         string action,
         Dictionary<string, string> parameters);
 
-    protected ExtensionBase(
-        ExtensionConfig config, bool useSandbox = true) : base(config)
+    internal ExtensionBase(
+        VatConfigDefinition config, bool useSandbox = true) : base(config)
     {
+        CrmSchema = config;
         // Sandbox is the default; pass useSandbox false to target the production registration API.
         ApiClient = useSandbox ?
             (RegistrationApiClient)new SandboxRegistrationApi() :
@@ -35,7 +39,7 @@ public abstract class ExtensionBase : PluginBaseClass
 
     protected ushort ProductCode => CrmSchema.__nf65ff6721d223be5995cb84e();
 
-    protected override PluginResultWrapper ExecuteAction(
+    protected override PluginResultWrapper ExecuteCore(
         IPluginExecutionContext context, IOrganizationService service,
         ITracingService trace, string action,
         Dictionary<string, string> parameters)
@@ -77,7 +81,7 @@ public abstract class ExtensionBase : PluginBaseClass
         {
             // Exceptions become a failed result with FlagLocalError instead of propagating, so
             // callers always get a PluginResultWrapper; Data is null in this case.
-            trace.Trace($"{nameof(ExecuteAction)}(), {action}, Msg: {ex.GetType().Name}:{ex.Message}");
+            trace.Trace($"{nameof(ExecuteCore)}(), {action}, Msg: {ex.GetType().Name}:{ex.Message}");
             pluginResult = new PluginResultWrapper
             {
                 Success = false,

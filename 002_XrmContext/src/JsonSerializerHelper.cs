@@ -2,9 +2,9 @@ using System.Text;
 using System.Runtime.Serialization.Json;
 using System.IO;
 
-class JsonSerializerHelper
+static class JsonSerializerHelper
 {
-	public static string Serialize<T>(T obj)
+	public static string Serialize<T>(this T obj)
 	{
 		string result = "";
 		var serializer = new DataContractJsonSerializer(typeof(T));
@@ -29,7 +29,7 @@ class JsonSerializerHelper
 		return result;
 	}
 
-	public static T Deserialize<T>(string json)
+	public static T Deserialize<T>(this string json)
 	{
 		var serializer = new DataContractJsonSerializer(typeof(T));
 		// Input is read as UTF-8, the encoding the JSON serializer writes by default.

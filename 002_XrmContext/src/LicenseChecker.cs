@@ -21,7 +21,7 @@ internal static class LicenseChecker
 		});
 		return new ValidationResult
 		{
-			IsValid = (parseResult.Success && !parseResult.IsExpired && parseResult.ProductId == config.GetProductId())
+			IsValid = (parseResult.Success && !parseResult.IsExpired && parseResult.ProductId == config.GetProductCode())
 		};
 	}
 }

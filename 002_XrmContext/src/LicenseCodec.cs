@@ -57,7 +57,7 @@ internal static class LicenseCodec
             payload = string.Empty;
             return;
         }
-        key = key.FromBase64();
+        key = StringSlicer.FromBase64(key);
         string[] parts = key.Split(new char[] { '/' });
         if (parts.Length < 2)
         {

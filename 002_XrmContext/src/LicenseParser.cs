@@ -10,26 +10,26 @@ internal static class LicenseParser
 		{
 			LicenseVersion version;
 			string licenseData;
-			LicenseCodec.Unpack(n.LicenseKey, out version, out licenseData);
+			LicenseCodec.ParseVersionedKey(n.LicenseKey, out version, out licenseData);
 			if (version != LicenseVersion.Version1)
 			{
 				throw LicenseParser.CreateNotImplemented();
 			}
-			string organizationHash = LicenseCodec.Hash(LicenseParser.ToLowerCase(n.OrganizationId));
-			organizationHash = LicenseCodec.Xor(StringSlicer.Left(organizationHash, 16), StringSlicer.Right(organizationHash, 16));
-			string keySeed = StringSlicer.Left(LicenseCodec.Hash(organizationHash), 8);
-			string header = StringSlicer.Left(licenseData, 8);
+			string organizationHash = LicenseCodec.HashToHex(LicenseParser.ToLowerCase(n.OrganizationId));
+			organizationHash = LicenseCodec.XorHex(StringSlicer.TakeFirst(organizationHash, 16), StringSlicer.TakeLast(organizationHash, 16));
+			string keySeed = StringSlicer.TakeFirst(LicenseCodec.HashToHex(organizationHash), 8);
+			string header = StringSlicer.TakeFirst(licenseData, 8);
 			string encrypted = LicenseParser.Substring(licenseData, 8, 22);
-			string key = LicenseCodec.ExtendKey(LicenseCodec.Xor(header, keySeed), LicenseParser.GetLength(encrypted));
-			string payload = LicenseCodec.Xor(encrypted, key);
-			string checksum = StringSlicer.Right(licenseData, 4);
-			string expectedChecksum = StringSlicer.Left(LicenseCodec.Hash(LicenseParser.Concatenate(header, payload)), 4);
+			string key = LicenseCodec.GenerateSeededCode(LicenseCodec.XorHex(header, keySeed), LicenseParser.GetLength(encrypted));
+			string payload = LicenseCodec.XorHex(encrypted, key);
+			string checksum = StringSlicer.TakeLast(licenseData, 4);
+			string expectedChecksum = StringSlicer.TakeFirst(LicenseCodec.HashToHex(LicenseParser.Concatenate(header, payload)), 4);
 			if (!LicenseParser.AreEqual(checksum, expectedChecksum))
 			{
 				throw LicenseParser.CreateException(Module.dc<string>(1651577668u));
 			}
 			int productId;
-			if (!int.TryParse(StringSlicer.Left(payload, 2), NumberStyles.HexNumber, null, out productId))
+			if (!int.TryParse(StringSlicer.TakeFirst(payload, 2), NumberStyles.HexNumber, null, out productId))
 			{
 				throw LicenseParser.CreateException(Module.da<string>(3608022830u));
 			}
@@ -38,14 +38,14 @@ internal static class LicenseParser
 			{
 				throw LicenseParser.CreateException(Module.cy<string>(513069388u));
 			}
-			int valueAt4 = StringSlicer.ParseInt(LicenseParser.Substring(payload, 4, 2), 16);
-			int valueAt6 = StringSlicer.ParseInt(LicenseParser.Substring(payload, 6, 2), 16);
-			int valueAt8 = StringSlicer.ParseInt(LicenseParser.Substring(payload, 8, 2), 16);
-			int valueAt10 = StringSlicer.ParseInt(LicenseParser.Substring(payload, 10, 2), 16);
-			int valueAt12 = StringSlicer.ParseInt(LicenseParser.Substring(payload, 12, 2), 16);
-			int valueAt14 = StringSlicer.ParseInt(LicenseParser.Substring(payload, 14, 2), 16);
+			int valueAt4 = StringSlicer.ParseInt32(LicenseParser.Substring(payload, 4, 2), 16);
+			int valueAt6 = StringSlicer.ParseInt32(LicenseParser.Substring(payload, 6, 2), 16);
+			int valueAt8 = StringSlicer.ParseInt32(LicenseParser.Substring(payload, 8, 2), 16);
+			int valueAt10 = StringSlicer.ParseInt32(LicenseParser.Substring(payload, 10, 2), 16);
+			int valueAt12 = StringSlicer.ParseInt32(LicenseParser.Substring(payload, 12, 2), 16);
+			int valueAt14 = StringSlicer.ParseInt32(LicenseParser.Substring(payload, 14, 2), 16);
 			DateTime referenceDate = ReferenceDates.ReferenceDate;
-			DateTime expirationDate = referenceDate.AddHours((double)StringSlicer.ParseLong(LicenseParser.Substring(payload, 16, 6), 16));
+			DateTime expirationDate = referenceDate.AddHours((double)StringSlicer.ParseInt64(LicenseParser.Substring(payload, 16, 6), 16));
 			result.Properties.Set(Module.da<string>(4140482226u), valueAt4);
 			result.Properties.Set(Module.da<string>(2383520093u), valueAt6);
 			result.Properties.Set(Module.db<string>(4223228773u), valueAt8);

@@ -2,23 +2,23 @@ using System;
 
 internal class LicenseRequest
 {
-	public string First { get; set; }
+	public string OrganizationId { get; set; }
 
-	public string Second { get; set; }
+	public string LicenseKey { get; set; }
 }
 
 internal class ParseResult
 {
-	public bool Enabled;
-	public int Attempts;
-	public int Retries;
-	public LicenseVersion Kind;
+	public bool Success;
+	public int ProductId;
+	public int Edition;
+	public LicenseVersion Version;
 
 	public bool IsExpired
 	{
-		get { return ExpiresAt.ToUniversalTime() < DateTime.UtcNow; }
+		get { return ExpirationDate.ToUniversalTime() < DateTime.UtcNow; }
 	}
 
-	public DateTime ExpiresAt = DateTime.MinValue;
-	public PropertyBag Items = new PropertyBag();
+	public DateTime ExpirationDate = DateTime.MinValue;
+	public PropertyBag Properties = new PropertyBag();
 }

@@ -6,7 +6,7 @@ using GarveNo.Xrm.Configuration.Extension.Models;
 /// Cancels the organisation's subscription with the registration service when the extension's
 /// record is removed.
 /// </summary>
-internal abstract class UnsubscribePlugin : IPlugin
+public abstract class UnsubscribePlugin : IPlugin
 {
 	protected readonly RegistrationApiClient Client;
 	protected readonly ExtensionConfig Product;
@@ -30,16 +30,15 @@ internal abstract class UnsubscribePlugin : IPlugin
 		var factory = (IOrganizationServiceFactory)serviceProvider.GetService(typeof(IOrganizationServiceFactory));
 		var organizationService = factory.CreateOrganizationService(executionContext.UserId);
 		var target = (EntityReference)executionContext.InputParameters["Target"];
-		// Only the subscribed column is requested, so the name read below comes back only if the
-		// platform returns it anyway; otherwise the comparison sees null and nothing is sent.
-		var entity = organizationService.Retrieve(target.LogicalName, target.Id, new Microsoft.Xrm.Sdk.Query.ColumnSet(new string[] { "ddo_subscribed" }));
-		if (string.Equals(Product.ProductName, entity.GetAttributeValue<string>("ddo_name"))) // only stop subscription on the dynamicvat, other extension are not concerned
+		// Only the name is requested; it tells which extension the record stands for.
+		var entity = organizationService.Retrieve(target.LogicalName, target.Id, new Microsoft.Xrm.Sdk.Query.ColumnSet(new string[] { "ddo_name" }));
+		if (string.Equals(Product.GetConfigName(), entity.GetAttributeValue<string>("ddo_name"))) // only stop subscription on the dynamicvat, other extension are not concerned
 		{
 			var request = new UnsubscribeRequest
 			{
 				OrgPackageInfo = new OrgPackageInfo
 				{
-					ProductCode = Product.ProductCode,
+					ProductCode = Product.GetProductCode(),
 					OrgId = executionContext.OrganizationId,
 					OrgUniqueName = executionContext.OrganizationName,
 					ServerUrl = "not available"
@@ -47,7 +46,7 @@ internal abstract class UnsubscribePlugin : IPlugin
 			};
 			// A failed call throws, which makes the platform roll back the delete, so the record
 			// stays while the subscription is still active.
-			if (!Client.Unsubscribe(JsonSerializerHelper.Serialize(request), Product.ProductCode).Success)
+			if (!Client.Unsubscribe(JsonSerializerHelper.Serialize(request), Product.GetProductCode()).Success)
 			{
 				throw new InvalidPluginExecutionException("cannot unsubscribe");
 			}

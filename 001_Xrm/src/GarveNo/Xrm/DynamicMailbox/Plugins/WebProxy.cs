@@ -45,10 +45,18 @@ namespace GarveNo.Xrm.DynamicMailbox.Plugins
 
         private static IEnumerable<EmailViewModel> ExecuteRetrieveEmails(IPluginExecutionContext context, IOrganizationService service, Dictionary<string, string> parameters)
         {
-            IEnumerable<EmailViewModel> result;
-
             // Check product key
             Utils.ValidateProductKey(service, context.OrganizationId);
+
+            return ListEmails(context, service, parameters);
+        }
+
+        /// <summary>
+        /// Lists the e-mails that the parameters ask for; the product key is checked before this.
+        /// </summary>
+        internal static IEnumerable<EmailViewModel> ListEmails(IPluginExecutionContext context, IOrganizationService service, Dictionary<string, string> parameters)
+        {
+            IEnumerable<EmailViewModel> result;
 
             var options = new ListOptions();
 

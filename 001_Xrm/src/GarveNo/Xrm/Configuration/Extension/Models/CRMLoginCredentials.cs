@@ -9,9 +9,28 @@ namespace GarveNo.Xrm.Configuration.Extension.Models
     [DataContract(Name = "CRMLoginCredentials")]
     public class CRMLoginCredentials
     {
+        private int? authTypeField;
+
         private string usernameField;
 
         private string passwordField;
+
+        private string clientIdField;
+
+        private string clientSecretField;
+
+        [DataMember(Name = "AuthType")]
+        public int? AuthType
+        {
+            get
+            {
+                return this.authTypeField;
+            }
+            set
+            {
+                this.authTypeField = value;
+            }
+        }
 
         [DataMember(Name = "Username")]
         public string Username
@@ -36,6 +55,32 @@ namespace GarveNo.Xrm.Configuration.Extension.Models
             set
             {
                 this.passwordField = value;
+            }
+        }
+
+        [DataMember(Name = "ClientId")]
+        public string ClientId
+        {
+            get
+            {
+                return this.clientIdField;
+            }
+            set
+            {
+                this.clientIdField = value;
+            }
+        }
+
+        [DataMember(Name = "ClientSecret")]
+        public string ClientSecret
+        {
+            get
+            {
+                return this.clientSecretField;
+            }
+            set
+            {
+                this.clientSecretField = value;
             }
         }
     }

@@ -64,5 +64,11 @@ namespace GarveNo.Xrm.Configuration.Extension.Models
 		
 		[DataMember (Name="Plans")]
 		public SolutionPlan[] Plans {get;set;}
+		
+		[DataMember (Name="EulaUrl")]
+		public string EulaUrl {get;set;}
+		
+		[DataMember (Name="EulaAccepted")]
+		public bool EulaAccepted {get;set;}
 	}
 }

@@ -10,6 +10,15 @@ namespace GarveNo.Xrm.DynamicVAT.Plugins.OpportunityProduct
     public partial class CalculateTax : IPlugin
     {
         /// <summary>
+        /// Gives the line the VAT rate of its product under the VAT profile of its parent's price
+        /// list.
+        /// </summary>
+        public void Execute(IServiceProvider serviceProvider)
+        {
+            VatRateLookup.Execute(serviceProvider, "opportunityid");
+        }
+
+        /// <summary>
         /// Resolves a type handle to its Type; expression trees need a Type object rather than a
         /// handle.
         /// </summary>
