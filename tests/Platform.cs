@@ -27,6 +27,10 @@ internal static class Platform
         return context;
     }
 
+    /// <summary>The organization service as the platform hands it to this assembly: records come back as its early-bound classes.</summary>
+    public static IOrganizationService Service(IXrmFakedContext context) =>
+        new GarveNo.Xrm.Stubs.ProxyTypesService(context.GetOrganizationService(), typeof(XrmContext.do_vatprofile).Assembly);
+
     public static XrmFakedPluginExecutionContext Step(IXrmFakedContext context, string message, string entity, int stage, object target)
     {
         var step = context.GetDefaultPluginContext();
