@@ -59,7 +59,7 @@ namespace GarveNo.Xrm.DynamicVAT.Plugins
 
             // Only the first VAT profile whose price list matches is used. If two profiles share
             // one price list, the one picked depends on query order.
-            vatProfile = (from x in xrmService.CreateQuery<XrmContext.do_vatprofile>() where x.do_PriceListId.Id == priceLevel.Id select x.ToEntity<XrmContext.do_vatprofile>()).FirstOrDefault();
+            vatProfile = (from x in xrmService.CreateQuery<XrmContext.do_vatprofile>() where x.do_PriceListId.Id == priceLevel.Id select x).FirstOrDefault();
 
             double? vatRate = null;
 
@@ -69,7 +69,7 @@ namespace GarveNo.Xrm.DynamicVAT.Plugins
 
                 // The rate must match both the product and the chosen profile. A rate set for the
                 // product under any other profile is ignored.
-                productvatrate = (from x in xrmService.CreateQuery<XrmContext.do_productvatrate>() where x.do_ProductId.Id == product.Id && x.do_VATProfileId.Id == vatProfile.Id select x.ToEntity<XrmContext.do_productvatrate>()).FirstOrDefault();
+                productvatrate = (from x in xrmService.CreateQuery<XrmContext.do_productvatrate>() where x.do_ProductId.Id == product.Id && x.do_VATProfileId.Id == vatProfile.Id select x).FirstOrDefault();
 
                 if (productvatrate != null && productvatrate.do_VATRate.HasValue) vatRate = productvatrate.do_VATRate;
             }
