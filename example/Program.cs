@@ -2,13 +2,8 @@
 // deployment registers, the licence-server stand-in, and the calls the platform makes, driven by
 // commands read from standard input (see README.md).
 using System.Globalization;
-using System.Reflection;
 using System.Text.RegularExpressions;
-using FakeXrmEasy.Abstractions.Enums;
 using FakeXrmEasy.Abstractions.Plugins;
-using FakeXrmEasy.Middleware;
-using FakeXrmEasy.Middleware.Crud;
-using FakeXrmEasy.Middleware.Messages;
 using FakeXrmEasy.Plugins;
 using GarveNo.Xrm.Stubs;
 using Microsoft.Xrm.Sdk;
@@ -33,13 +28,7 @@ var steps = new (string Message, string Entity, int Stage, IPlugin Plugin)[]
     ("Create", "invoicedetail", PreOperation, new Vat.InvoiceDetail.CalculateTax()),
 };
 
-var org = MiddlewareBuilder.New()
-    .AddCrud()
-    .AddFakeMessageExecutors(Assembly.GetAssembly(typeof(FakeXrmEasy.FakeMessageExecutors.WhoAmIRequestExecutor)))
-    .UseCrud()
-    .UseMessages()
-    .SetLicense(FakeXrmEasyLicense.RPL_1_5)
-    .Build();
+var org = InMemoryOrganization.New();
 var service = org.GetOrganizationService();
 
 using var licenceServer = new LicenseServerStandIn();

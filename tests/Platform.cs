@@ -1,10 +1,5 @@
-using System.Reflection;
 using FakeXrmEasy.Abstractions;
-using FakeXrmEasy.Abstractions.Enums;
 using FakeXrmEasy.Abstractions.Plugins;
-using FakeXrmEasy.Middleware;
-using FakeXrmEasy.Middleware.Crud;
-using FakeXrmEasy.Middleware.Messages;
 using FakeXrmEasy.Plugins;
 using GarveNo.Xrm.Configuration.Extension.Models;
 using Microsoft.Xrm.Sdk;
@@ -15,17 +10,7 @@ namespace GarveNo.Xrm.Tests;
 /// <summary>The host's part in the tests: an in-memory organization and plug-in calls as the platform makes them.</summary>
 internal static class Platform
 {
-    public static IXrmFakedContext NewOrganization()
-    {
-        var context = MiddlewareBuilder.New()
-            .AddCrud()
-            .AddFakeMessageExecutors(Assembly.GetAssembly(typeof(FakeXrmEasy.FakeMessageExecutors.WhoAmIRequestExecutor)))
-            .UseCrud()
-            .UseMessages()
-            .SetLicense(FakeXrmEasyLicense.RPL_1_5)
-            .Build();
-        return context;
-    }
+    public static IXrmFakedContext NewOrganization() => GarveNo.Xrm.Stubs.InMemoryOrganization.New();
 
     /// <summary>The organization service as the platform hands it to this assembly: records come back as its early-bound classes.</summary>
     public static IOrganizationService Service(IXrmFakedContext context) =>
