@@ -18,7 +18,7 @@ public abstract class ExtensionBase : ConfiguredPlugin
 
     /// <summary>
     /// Handles actions the base does not recognise; its exceptions are converted to failed results
-    /// by ExecuteAction.
+    /// by ExecuteCore.
     /// </summary>
     public abstract PluginResultWrapper OnExecuteAction(
         IPluginExecutionContext context,
