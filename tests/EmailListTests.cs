@@ -28,20 +28,25 @@ public class EmailListTests
             ["actualend"] = Day.AddHours(hour), ["createdon"] = Day.AddHours(hour),
             ["owninguser"] = new EntityReference("systemuser", owner), ["sender"] = "sender@example.com", ["torecipients"] = "to@example.com",
         };
-        foreach (var role in new[] { Sender, To })
-            mail[role == Sender ? "from" : "to"] = new EntityCollection(parties.Where(p => p.role == role || role == To && p.role == Cc)
-                .Select(p => Party(id, p.party, p.role)).ToList());
+        var stored = parties.Select(p => (p.role, record: Party(id, p.party, p.role))).ToList();
+        mail["from"] = new EntityCollection(stored.Where(p => p.role == Sender).Select(p => p.record).ToList());
+        mail["to"] = new EntityCollection(stored.Where(p => p.role != Sender).Select(p => p.record).ToList());
         records.Add(mail);
-        records.AddRange(parties.Select(p => Party(id, p.party, p.role)).Select(p => { p.Id = Guid.NewGuid(); p["activitypartyid"] = p.Id; return p; }));
+        records.AddRange(stored.Select(p => p.record));
         return id;
     }
 
-    private static Entity Party(Guid mail, Guid party, int role) => new Entity("activityparty")
+    private static Entity Party(Guid mail, Guid party, int role)
     {
-        ["activityid"] = new EntityReference("email", mail),
-        ["partyid"] = new EntityReference("contact", party) { Name = party == User ? "User" : "Someone" },
-        ["participationtypemask"] = new OptionSetValue(role),
-    };
+        var record = new Entity("activityparty", Guid.NewGuid())
+        {
+            ["activityid"] = new EntityReference("email", mail),
+            ["partyid"] = new EntityReference(party == Queue ? "queue" : "contact", party) { Name = party == User ? "User" : "Someone" },
+            ["participationtypemask"] = new OptionSetValue(role),
+        };
+        record["activitypartyid"] = record.Id;
+        return record;
+    }
 
     private IXrmFakedContext Organization()
     {
@@ -136,12 +141,8 @@ public class EmailListTests
         item["objecttypecode"] = new OptionSetValue(4202);
         item["statecode"] = new OptionSetValue(0);
         records.Add(item);
-        foreach (var party in records.Where(r => r.LogicalName == "activityparty"))
-            if (party.GetAttributeValue<EntityReference>("partyid").Id == Queue)
-                party["partyid"] = new EntityReference("queue", Queue);
-        var step = Organization();
 
-        var emails = List(step, $"type=queue&recordid={Queue}&folder=0&pageindex=0&pagesize=10");
+        var emails = List(Organization(), $"type=queue&recordid={Queue}&folder=0&pageindex=0&pagesize=10");
         Assert.Equal(new[] { "queued", "not queued" }, emails.Select(e => e.Subject));
         Assert.Equal(new Guid?[] { item.Id, null }, emails.Select(e => e.QueueItemId));
         Assert.All(emails, e => Assert.True(e.CanBePicked));

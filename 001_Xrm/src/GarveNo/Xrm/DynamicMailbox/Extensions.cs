@@ -5,8 +5,6 @@ namespace GarveNo.Xrm.DynamicMailbox
 {
     internal static class Extensions
     {
-        private static readonly DateTime UnixEpoch = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
-
         /// <summary>
         /// Seconds since 1970-01-01 UTC; null stays null.
         /// </summary>
@@ -14,7 +12,7 @@ namespace GarveNo.Xrm.DynamicMailbox
         {
             if (!value.HasValue)
                 return null;
-            return (long)(value.Value.ToUniversalTime() - UnixEpoch).TotalSeconds;
+            return new DateTimeOffset(value.Value.ToUniversalTime()).ToUnixTimeSeconds();
         }
 
         /// <summary>

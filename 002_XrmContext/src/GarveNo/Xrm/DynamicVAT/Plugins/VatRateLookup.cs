@@ -21,11 +21,11 @@ namespace GarveNo.Xrm.DynamicVAT.Plugins
         internal static void Execute(IServiceProvider serviceProvider, string parentAttribute)
         {
             var context = (IPluginExecutionContext)serviceProvider.GetService(typeof(IPluginExecutionContext));
-            var factory = (IOrganizationServiceFactory)serviceProvider.GetService(typeof(IOrganizationServiceFactory));
-            var service = factory.CreateOrganizationService(context.UserId);
-
             if (!string.Equals(context.MessageName, "Create", StringComparison.InvariantCultureIgnoreCase))
                 return;
+
+            var factory = (IOrganizationServiceFactory)serviceProvider.GetService(typeof(IOrganizationServiceFactory));
+            var service = factory.CreateOrganizationService(context.UserId);
 
             LicenseValidator.ValidateLicense(service, context.OrganizationId);
 
