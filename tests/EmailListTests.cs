@@ -132,20 +132,48 @@ public class EmailListTests
     [Fact]
     public void Queue_lists_join_the_active_queue_item_of_each_email()
     {
+        var taken = Mail("taken", false, Completed, Received, 3, Other, (Other, Sender), (Queue, To));
         var queued = Mail("queued", false, Completed, Received, 2, Other, (Other, Sender), (Queue, To));
         Mail("not queued", false, Completed, Received, 1, Other, (Other, Sender), (Queue, To));
+        var worked = QueueItem(taken);
+        worked["workerid"] = new EntityReference("systemuser", Other);
+        var item = QueueItem(queued);
+
+        var emails = List(Organization(), $"type=queue&recordid={Queue}&folder=0&pageindex=0&pagesize=10");
+        Assert.Equal(new[] { "taken", "queued", "not queued" }, emails.Select(e => e.Subject));
+        Assert.Equal(new Guid?[] { worked.Id, item.Id, null }, emails.Select(e => e.QueueItemId));
+        Assert.Equal(new[] { false, true, false }, emails.Select(e => e.CanBePicked));
+    }
+
+    private Entity QueueItem(Guid email)
+    {
         var item = new Entity("queueitem", Guid.NewGuid());
         item["queueitemid"] = item.Id;
         item["queueid"] = new EntityReference("queue", Queue);
-        item["objectid"] = new EntityReference("email", queued);
+        item["objectid"] = new EntityReference("email", email);
         item["objecttypecode"] = new OptionSetValue(4202);
         item["statecode"] = new OptionSetValue(0);
         records.Add(item);
+        return item;
+    }
 
-        var emails = List(Organization(), $"type=queue&recordid={Queue}&folder=0&pageindex=0&pagesize=10");
-        Assert.Equal(new[] { "queued", "not queued" }, emails.Select(e => e.Subject));
-        Assert.Equal(new Guid?[] { item.Id, null }, emails.Select(e => e.QueueItemId));
-        Assert.All(emails, e => Assert.True(e.CanBePicked));
+    [Fact]
+    public void Each_list_is_read_before_it_is_returned()
+    {
+        Mail("inbox", false, Completed, Received, 1, User, (Other, Sender), (User, To));
+        Mail("sent", true, Completed, Sent, 1, User, (User, Sender), (Other, To));
+        Mail("draft", true, Open, Draft, 1, User, (User, Sender), (Other, To));
+        Mail("outbox", true, Open, PendingSend, 1, User, (User, Sender), (Other, To));
+        var org = Organization();
+        var lists = (from mode in new[] { Mode.Owner, Mode.Recipient }
+                     from folder in new[] { Folder.Inbox, Folder.Drafts, Folder.Outbox, Folder.SentItems }
+                     from search in new[] { "", "e" }
+                     select MailboxEmailSource.Create(Platform.Service(org), mode)
+                         .GetEmails(new ListOptions { RecordId = User, Folder = folder, Mode = mode, SearchString = search, PageSize = 10 })).ToList();
+
+        foreach (var mail in records.Where(r => r.LogicalName == "email"))
+            org.GetOrganizationService().Delete("email", mail.Id);
+        Assert.All(lists, list => Assert.Single(list));
     }
 
     [Fact]

@@ -79,6 +79,11 @@ public class MailboxTests
         Assert.Equal(PluginResultWrapper.FlagLocalError, missing.Flags);
         Assert.Equal("Required parameter is missing.", missing.Message);
 
+        var noValue = new QueryExpression(Config);
+        noValue.Criteria.AddCondition("ddpl_name", ConditionOperator.Equal, Prefix + "update");
+        var record = Assert.Single(Platform.RetrieveMultiple<WebProxy>(org, Config, noValue).Entities);
+        Assert.Equal("Required parameter is missing.", JsonHelper.Deserialize<PluginResultWrapper>(record.GetAttributeValue<string>("ddpl_value")).Message);
+
         var unknown = Platform.Action<WebProxy>(org, Config, Prefix, "frobnicate", "a=1");
         Assert.False(unknown.Success);
         Assert.Equal(PluginResultWrapper.FlagLocalError, unknown.Flags);

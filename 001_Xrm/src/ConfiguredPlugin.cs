@@ -88,7 +88,7 @@ public abstract class ConfiguredPlugin : IPlugin
 						.Values.OfType<string>().Single(i => i.StartsWith(this.retrieveMultipleConfigurationEntity)).Replace(this.retrieveMultipleConfigurationEntity, "");
 					var valueCondition = filter.Conditions.SingleOrDefault(c => c.AttributeName.Equals(this.configValueField));
 					// With no value condition, or with no string value in it, the query string is
-					// null.
+					// null and parses as no parameters.
 					queryString = valueCondition?.Values.OfType<string>().SingleOrDefault();
 					Dictionary<string, string> parsedQueryParameters;
 					ParseQueryString(queryString, out parsedQueryParameters);
@@ -139,8 +139,7 @@ public abstract class ConfiguredPlugin : IPlugin
 						var guidToken = nameAttribute.Value.Replace(this.retrieveMultipleConfigurationEntity, "");
 						var valueAttribute = filterAttributes.SingleOrDefault(n => n.Key == this.configValueField);
 						// SingleOrDefault on a KeyValuePair returns a default pair with a null
-						// Value when there is no value condition, and ParseQueryString then
-						// throws.
+						// Value when there is no value condition, which parses as no parameters.
 						var queryString = valueAttribute.Value;
 
 						Dictionary<string, string> parsedQueryParameters;
@@ -223,9 +222,9 @@ public abstract class ConfiguredPlugin : IPlugin
 
 		// Pairs without "=" or ending in "=" are dropped, so empty values never reach the
 		// dictionary. Only the text between the first and second "=" is kept as the value; for
-		// "a=b=c" the value is "b". A null query string throws here, which happens when no config
-		// value condition is present.
-		var parameters = queryString.Split('&').Where(p => p.Contains("=")).Where(p => !p.EndsWith("=")).Select(p => p.Split('=')).Select(a =>
+		// "a=b=c" the value is "b". A null query string, which comes when no config value
+		// condition is present, gives no parameters.
+		var parameters = (queryString ?? string.Empty).Split('&').Where(p => p.Contains("=")).Where(p => !p.EndsWith("=")).Select(p => p.Split('=')).Select(a =>
 			new
 			{
 				Key = a[0],

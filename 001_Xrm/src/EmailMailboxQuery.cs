@@ -77,7 +77,7 @@ internal class EmailMailboxQuery : MailboxEmailSource
                         Title = String.Join(";", a.To.Select(p => p.PartyId?.Name)),
                         CanBePicked = false,
                         StatusCode = a.StatusCode
-                    });
+                    }).ToList();
             }
             else
             {
@@ -117,7 +117,7 @@ internal class EmailMailboxQuery : MailboxEmailSource
                         Title = String.Join(";", a.To.Select(p => p.PartyId?.Name)),
                         CanBePicked = false,
                         StatusCode = a.StatusCode
-                    });
+                    }).ToList();
             }
 
         }//using ;
@@ -178,7 +178,7 @@ internal class EmailMailboxQuery : MailboxEmailSource
                         CanBePicked = true,
                         Completed = a.StatusCode == Email_StatusCode.Completed,
                         StatusCode = a.StatusCode
-                    });
+                    }).ToList();
 
             }
             else
@@ -220,7 +220,7 @@ internal class EmailMailboxQuery : MailboxEmailSource
                         CanBePicked = true,
                         Completed = a.StatusCode == Email_StatusCode.Completed,
                         StatusCode = a.StatusCode
-                    });
+                    }).ToList();
             }
         }//using ;
         return emails;
@@ -274,7 +274,7 @@ internal class EmailMailboxQuery : MailboxEmailSource
                         Title = String.Join(";", a.To.Select(p => p.PartyId?.Name)),
                         CanBePicked = false,
                         StatusCode = a.StatusCode
-                    });
+                    }).ToList();
             }
             else
             {
@@ -309,7 +309,7 @@ internal class EmailMailboxQuery : MailboxEmailSource
                         Title = String.Join(";", a.To.Select(p => p.PartyId?.Name)),
                         CanBePicked = false,
                         StatusCode = a.StatusCode
-                    });
+                    }).ToList();
             }
         }//using ;
         return emails;
@@ -361,7 +361,7 @@ internal class EmailMailboxQuery : MailboxEmailSource
                         Title = String.Join(";", a.To.Select(p => p.PartyId?.Name)),
                         CanBePicked = false,
                         StatusCode = a.StatusCode
-                    });
+                    }).ToList();
             }
             else
             {
@@ -399,7 +399,7 @@ internal class EmailMailboxQuery : MailboxEmailSource
                         Title = String.Join(";", a.To.Select(p => p.PartyId?.Name)),
                         CanBePicked = false,
                         StatusCode = a.StatusCode
-                    });
+                    }).ToList();
             }
         }//using ;
         return emails;

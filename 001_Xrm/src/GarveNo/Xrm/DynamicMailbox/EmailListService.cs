@@ -45,7 +45,7 @@ namespace GarveNo.Xrm.DynamicMailbox
                              .Take(options.PageSize)
                              .AsParallel()
                              .AsOrdered()
-                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.ActualEnd), Title = string.Join(";", a.To.Select(party => party.PartyId?.Name)), CanBePicked = false, StatusCode = a.StatusCode });
+                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.ActualEnd), Title = string.Join(";", a.To.Select(party => party.PartyId?.Name)), CanBePicked = false, StatusCode = a.StatusCode }).ToList();
                 }
                 else
                 {
@@ -64,7 +64,7 @@ namespace GarveNo.Xrm.DynamicMailbox
                              .Take(options.PageSize)
                              .AsParallel()
                              .AsOrdered()
-                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.ActualEnd), Title = string.Join(";", a.To.Select(party => party.PartyId?.Name)), CanBePicked = false, StatusCode = a.StatusCode });
+                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.ActualEnd), Title = string.Join(";", a.To.Select(party => party.PartyId?.Name)), CanBePicked = false, StatusCode = a.StatusCode }).ToList();
                 }
             }
             return result;
@@ -91,7 +91,7 @@ namespace GarveNo.Xrm.DynamicMailbox
                              .Take(options.PageSize)
                              .AsParallel()
                              .AsOrdered()
-                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.ActualEnd), Title = a.From.First().PartyId?.Name ?? a.Sender, CanBePicked = true, Completed = a.StatusCode == Email_StatusCode.Completed, StatusCode = a.StatusCode });
+                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.ActualEnd), Title = a.From.First().PartyId?.Name ?? a.Sender, CanBePicked = true, Completed = a.StatusCode == Email_StatusCode.Completed, StatusCode = a.StatusCode }).ToList();
                 }
                 else
                 {
@@ -106,7 +106,7 @@ namespace GarveNo.Xrm.DynamicMailbox
                              .Take(options.PageSize)
                              .AsParallel()
                              .AsOrdered()
-                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.ActualEnd), Title = a.From.First().PartyId?.Name ?? a.Sender, CanBePicked = true, Completed = a.StatusCode == Email_StatusCode.Completed, StatusCode = a.StatusCode });
+                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.ActualEnd), Title = a.From.First().PartyId?.Name ?? a.Sender, CanBePicked = true, Completed = a.StatusCode == Email_StatusCode.Completed, StatusCode = a.StatusCode }).ToList();
                 }
             }
             return result;
@@ -134,7 +134,7 @@ namespace GarveNo.Xrm.DynamicMailbox
                              .Take(options.PageSize)
                              .AsParallel()
                              .AsOrdered()
-                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.CreatedOn), Title = string.Join(";", a.To.Select(party => party.PartyId?.Name)), CanBePicked = false, StatusCode = a.StatusCode });
+                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.CreatedOn), Title = string.Join(";", a.To.Select(party => party.PartyId?.Name)), CanBePicked = false, StatusCode = a.StatusCode }).ToList();
                 }
                 else
                 {
@@ -151,7 +151,7 @@ namespace GarveNo.Xrm.DynamicMailbox
                              .Take(options.PageSize)
                              .AsParallel()
                              .AsOrdered()
-                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.CreatedOn), Title = string.Join(";", a.To.Select(party => party.PartyId?.Name)), CanBePicked = false, StatusCode = a.StatusCode });
+                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.CreatedOn), Title = string.Join(";", a.To.Select(party => party.PartyId?.Name)), CanBePicked = false, StatusCode = a.StatusCode }).ToList();
                 }
             }
             return result;
@@ -183,7 +183,7 @@ namespace GarveNo.Xrm.DynamicMailbox
                              .Take(options.PageSize)
                              .AsParallel()
                              .AsOrdered()
-                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.CreatedOn), Title = string.Join(";", a.To.Select(party => party.PartyId?.Name)), CanBePicked = false, StatusCode = a.StatusCode });
+                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.CreatedOn), Title = string.Join(";", a.To.Select(party => party.PartyId?.Name)), CanBePicked = false, StatusCode = a.StatusCode }).ToList();
                 }
                 else
                 {
@@ -204,7 +204,7 @@ namespace GarveNo.Xrm.DynamicMailbox
                              .Take(options.PageSize)
                              .AsParallel()
                              .AsOrdered()
-                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.CreatedOn), Title = string.Join(";", a.To.Select(party => party.PartyId?.Name)), CanBePicked = false, StatusCode = a.StatusCode });
+                             .Select(a => new Models.EmailViewModel { Id = a.Id, Subject = a.Subject, Timestamp = Extensions.UnixTime(a.CreatedOn), Title = string.Join(";", a.To.Select(party => party.PartyId?.Name)), CanBePicked = false, StatusCode = a.StatusCode }).ToList();
                 }
             }
             return result;

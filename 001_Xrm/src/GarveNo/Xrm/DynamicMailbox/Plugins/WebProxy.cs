@@ -130,7 +130,8 @@ namespace GarveNo.Xrm.DynamicMailbox.Plugins
                                      select new { QueueItemId = i.QueueItemId, ObjectId = i.ObjectId, WorkerId = i.WorkerId };
 
                     // Left outer join: mailbox emails without an active queue item are kept with a
-                    // null QueueItemId rather than dropped.
+                    // null QueueItemId rather than dropped. Only an active item that no worker has
+                    // taken can be picked.
                     result = (from e in inboxEmails
                                         join q in queueitems.AsEnumerable()
                                         on e.Id equals q.ObjectId.Id
@@ -142,7 +143,7 @@ namespace GarveNo.Xrm.DynamicMailbox.Plugins
                                             Subject = e.Subject,
                                             Timestamp = e.Timestamp,
                                             Title = e.Title,
-                                            CanBePicked = true,
+                                            CanBePicked = i != null && i.WorkerId == null,
                                             QueueItemId = i?.QueueItemId,
                                             Completed = e.StatusCode == Email_StatusCode.Completed,
                                             StatusCode = e.StatusCode
