@@ -13,10 +13,10 @@ public abstract class ApiPluginBase : ConfiguredPlugin
     protected readonly ushort ProductCode;
 
     /// <summary>
-    /// Called only when ExecutePlugin has no branch for param; the result is returned as it stands,
+    /// Called only when ExecutePlugin has no branch for the action; the result is returned as it stands,
     /// without the remote-error flag being added.
     /// </summary>
-    public abstract PluginResultWrapper ExecuteFallback(IPluginExecutionContext c, IOrganizationService ios, ITracingService its, string param, Dictionary<string, string> parameters);
+    public abstract PluginResultWrapper ExecuteFallback(IPluginExecutionContext context, IOrganizationService service, ITracingService trace, string action, Dictionary<string, string> parameters);
 
     protected ApiPluginBase(ExtensionConfig configuration) : base(configuration)
     {
@@ -26,9 +26,9 @@ public abstract class ApiPluginBase : ConfiguredPlugin
 
     /// <summary>
     /// Sealed, so every request goes through this dispatch; a derived add-in only handles the
-    /// params that ExecutePlugin does not recognise.
+    /// actions that ExecutePlugin does not recognise.
     /// </summary>
-    protected sealed override PluginResultWrapper ExecuteCore(IPluginExecutionContext c, IOrganizationService ios, ITracingService its, string param, Dictionary<string, string> parameters)
+    protected sealed override PluginResultWrapper ExecuteCore(IPluginExecutionContext context, IOrganizationService service, ITracingService trace, string action, Dictionary<string, string> parameters)
     {
         var result = new PluginResultWrapper();
 
@@ -37,7 +37,7 @@ public abstract class ApiPluginBase : ConfiguredPlugin
             try
             {
                 var flags = 0u;
-                var apiResult = ExecutePlugin(c, ios, its, param, parameters);
+                var apiResult = ExecutePlugin(context, service, trace, action, parameters);
 
                 // FlagRemoteError marks a failure reported by the licensing service, as opposed to
                 // FlagLocalError, which marks an exception raised in this add-in.
@@ -55,16 +55,16 @@ public abstract class ApiPluginBase : ConfiguredPlugin
             }
             catch (NotImplementedException)
             {
-                // Only the NotImplementedException thrown for an unknown param lands here; any
+                // Only the NotImplementedException thrown for an unknown action lands here; any
                 // exception thrown by ExecuteFallback itself is caught by the outer handler.
-                result = ExecuteFallback(c, ios, its, param, parameters);
+                result = ExecuteFallback(context, service, trace, action, parameters);
             }
         }
         catch (Exception ex)
         {
-            // The trace records param and the exception type name, so a failure can be traced back
+            // The trace records the action and the exception type name, so a failure can be traced back
             // to the request that caused it.
-            its.Trace("{0}.{1}() exception: {2}", param, ex.GetType().Name, ex.Message);
+            trace.Trace("{0}.{1}() exception: {2}", action, ex.GetType().Name, ex.Message);
 
             result = new PluginResultWrapper
             {
@@ -78,48 +78,48 @@ public abstract class ApiPluginBase : ConfiguredPlugin
         return result;
     }
 
-    private ApiResultWrapper ExecutePlugin(IPluginExecutionContext c, IOrganizationService ios, ITracingService its, string param, Dictionary<string, string> parameters)
+    private ApiResultWrapper ExecutePlugin(IPluginExecutionContext context, IOrganizationService service, ITracingService trace, string action, Dictionary<string, string> parameters)
     {
         ApiResultWrapper result = null;
 
-        if (param == "packageversion")
+        if (action == "packageversion")
         {
             result = ApiClient.SendDelete(JsonHelper.Serialize(new OrgPackageInfo
             {
-                OrgId = c.OrganizationId,
-                OrgUniqueName = c.OrganizationName,
+                OrgId = context.OrganizationId,
+                OrgUniqueName = context.OrganizationName,
                 ProductCode = ProductCode,
                 ServerUrl = "https://licensing.example/"
             }), ProductCode);
         }
-        else if (param == "fulllicensestatus")
+        else if (action == "fulllicensestatus")
         {
             if (!parameters.ContainsKey("serverUrl"))
             {
-                its.Trace("Parameter serverUrl is missing.");
+                trace.Trace("Parameter serverUrl is missing.");
                 throw new InvalidPluginExecutionException("Required parameter is missing.");
             }
 
             // If no entry is stored, productKey is null and the status request is still sent.
             var productKey =
-                ConfigurationQueries.GetConfigurationEntries(ios, Configuration, new[] {"98469F6E-CC29-44CA-9FD6-0C2436EF1F07"})
+                ConfigurationQueries.GetConfigurationEntries(service, Configuration, new[] {"98469F6E-CC29-44CA-9FD6-0C2436EF1F07"})
                     .FirstOrDefault()
                     ?.Value;
 
             result = ApiClient.SendGet(JsonHelper.Serialize(new StatusRequest
             {
                 ProductKey = productKey,
-                OrgPackageInfo = new OrgPackageInfo {OrgUniqueName = c.OrganizationName, OrgId = c.OrganizationId, ServerUrl = parameters["serverUrl"], ProductCode = ProductCode},
+                OrgPackageInfo = new OrgPackageInfo {OrgUniqueName = context.OrganizationName, OrgId = context.OrganizationId, ServerUrl = parameters["serverUrl"], ProductCode = ProductCode},
                 ListAllPlans = true
             }), ProductCode);
         }
-        else if (param == "update")
+        else if (action == "update")
         {
             // A key that is present but whitespace-only is rejected in the same way as a key that
             // is missing.
             if (!parameters.ContainsKey("UpdateData") || string.IsNullOrWhiteSpace(parameters["UpdateData"]))
             {
-                its.Trace("Parameter UpdateData is missing or empty.");
+                trace.Trace("Parameter UpdateData is missing or empty.");
                 throw new InvalidPluginExecutionException("Required parameter is missing.");
             }
 
@@ -127,7 +127,7 @@ public abstract class ApiPluginBase : ConfiguredPlugin
 
             // Each update creates a new configuration record and does not overwrite an existing
             // one; readers take the first entry returned for this name.
-            ios.Create(new Entity(Configuration.GetEntityLogicalName())
+            service.Create(new Entity(Configuration.GetEntityLogicalName())
             {
                 [Configuration.GetNameAttribute()] = "98469F6E-CC29-44CA-9FD6-0C2436EF1F07",
                 [Configuration.GetValueAttribute()] = updateData
@@ -135,15 +135,15 @@ public abstract class ApiPluginBase : ConfiguredPlugin
 
             result = new ApiResultWrapper {Success = true, Message = "", Type = "update", Data = null};
         }
-        else if (param == "unsubscribe")
+        else if (action == "unsubscribe")
         {
-            result = ApiClient.SendPut(JsonHelper.Serialize(new UnsubscribeRequest {OrgPackageInfo = new OrgPackageInfo {OrgId = c.OrganizationId, ServerUrl = "https://licensing.example/", OrgUniqueName = c.OrganizationName, ProductCode = ProductCode}}), ProductCode);
+            result = ApiClient.SendPut(JsonHelper.Serialize(new UnsubscribeRequest {OrgPackageInfo = new OrgPackageInfo {OrgId = context.OrganizationId, ServerUrl = "https://licensing.example/", OrgUniqueName = context.OrganizationName, ProductCode = ProductCode}}), ProductCode);
         }
-        else if (param == "validatecomponent")
+        else if (action == "validatecomponent")
         {
             if (!parameters.ContainsKey("ComponentsGuidsInfo") || !parameters.ContainsKey("serverUrl"))
             {
-                its.Trace("Parameter ComponentsGuidsInfo or serverUrl is missing.");
+                trace.Trace("Parameter ComponentsGuidsInfo or serverUrl is missing.");
                 throw new InvalidPluginExecutionException("Component information is missing.");
             }
 
@@ -154,17 +154,17 @@ public abstract class ApiPluginBase : ConfiguredPlugin
             // with values from the execution context.
             var regFormValues = JsonHelper.Deserialize<RegFormValues>(registrationForm);
 
-            regFormValues.OrgPackageInfo = new OrgPackageInfo {OrgId = c.OrganizationId, ServerUrl = serverUrl, OrgUniqueName = c.OrganizationName, ProductCode = ProductCode};
+            regFormValues.OrgPackageInfo = new OrgPackageInfo {OrgId = context.OrganizationId, ServerUrl = serverUrl, OrgUniqueName = context.OrganizationName, ProductCode = ProductCode};
 
             // The organization count is sent alongside the body as an extra name/value pair, not
             // inside the serialized form.
-            var additionalValues = new NameValueCollection {{"OrgInstanceCount", GetOrgInstanceId(ios).ToString()}};
+            var additionalValues = new NameValueCollection {{"OrgInstanceCount", GetOrgInstanceCount(service).ToString()}};
 
             result = ApiClient.SendPost(JsonHelper.Serialize(regFormValues), ProductCode, additionalValues);
         }
-        else if (param == "getorgidandversion")
+        else if (action == "getorgidandversion")
         {
-            result = ApiClient.SendPatch(JsonHelper.Serialize(new OrgPackageInfo {OrgId = c.OrganizationId, OrgUniqueName = c.OrganizationName, ProductCode = ProductCode, ServerUrl = "https://licensing.example/"}), ProductCode);
+            result = ApiClient.SendPatch(JsonHelper.Serialize(new OrgPackageInfo {OrgId = context.OrganizationId, OrgUniqueName = context.OrganizationName, ProductCode = ProductCode, ServerUrl = "https://licensing.example/"}), ProductCode);
         }
         else
         {
@@ -174,7 +174,7 @@ public abstract class ApiPluginBase : ConfiguredPlugin
         return result;
     }
 
-    private static int GetOrgInstanceId(IOrganizationService ios)
+    private static int GetOrgInstanceCount(IOrganizationService service)
     {
         var query = new QueryExpression("organization") { Criteria = new FilterExpression() };
         query.Criteria.FilterOperator = LogicalOperator.And;
@@ -190,10 +190,7 @@ public abstract class ApiPluginBase : ConfiguredPlugin
             Count = 1
         };
 
-        var result = ios.RetrieveMultiple(query);
-
-        // This is the number of matching organization records reported by the service, not the ID
-        // of an instance.
-        return result.TotalRecordCount;
+        // The number of matching organization records reported by the service.
+        return service.RetrieveMultiple(query).TotalRecordCount;
     }
 }

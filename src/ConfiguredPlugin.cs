@@ -17,16 +17,16 @@ using System.Xml;
 /// </remarks>
 public abstract class ConfiguredPlugin : IPlugin
 {
-	private readonly string retrieveMultipleConfigurationEntity;
+	private readonly string productConfigKey;
 	private readonly string configNameField;
 	private readonly string configValueField;
 
 	/// <summary>
-	/// Returns the "ddpl_config_{product code}" prefix, not an entity name.
+	/// The "ddpl_config_{product code}" prefix of the config name condition.
 	/// </summary>
 	protected string ProductConfigKey
 	{
-		get { return this.retrieveMultipleConfigurationEntity; }
+		get { return this.productConfigKey; }
 	}
 
 	protected string ConfigNameField
@@ -49,7 +49,7 @@ public abstract class ConfiguredPlugin : IPlugin
 		this.configValueField = config.GetValueAttribute();
 		// The key is "ddpl_config_" followed by the product code; the name condition must start
 		// with it, and every occurrence of it is removed from the value to leave the token.
-		this.retrieveMultipleConfigurationEntity = string.Format("{0}_config_{1}", "ddpl", config.GetProductCode());
+		this.productConfigKey = string.Format("{0}_config_{1}", "ddpl", config.GetProductCode());
 	}
 
 	/// <summary>
@@ -79,13 +79,13 @@ public abstract class ConfiguredPlugin : IPlugin
 				foreach (var filter in query.Criteria.Filters)
 				{
 					var select = filter.Conditions.Any(c => c.AttributeName.Equals(this.configNameField) &&
-					                                        c.Values.OfType<string>().Any(i => i.StartsWith(this.retrieveMultipleConfigurationEntity)));
+					                                        c.Values.OfType<string>().Any(i => i.StartsWith(this.productConfigKey)));
 					if (!select) continue;
 
 					// Single throws when a filter has more than one Config Name condition or more
 					// than one matching prefixed value.
 					guidToken = filter.Conditions.Single(c => c.AttributeName.Equals(this.configNameField))
-						.Values.OfType<string>().Single(i => i.StartsWith(this.retrieveMultipleConfigurationEntity)).Replace(this.retrieveMultipleConfigurationEntity, "");
+						.Values.OfType<string>().Single(i => i.StartsWith(this.productConfigKey)).Replace(this.productConfigKey, "");
 					var valueCondition = filter.Conditions.SingleOrDefault(c => c.AttributeName.Equals(this.configValueField));
 					// With no value condition, or with no string value in it, the query string is
 					// null and parses as no parameters.
@@ -98,11 +98,11 @@ public abstract class ConfiguredPlugin : IPlugin
 				}
 			}
 			else if (query.Criteria.Conditions.Any(c => c.AttributeName.Equals(this.configNameField) &&
-			                                            c.Values.OfType<string>().Any(i => i.StartsWith(this.retrieveMultipleConfigurationEntity))))
+			                                            c.Values.OfType<string>().Any(i => i.StartsWith(this.productConfigKey))))
 			{
 				guidToken = query.Criteria.Conditions.Single(
 						c => c.AttributeName.Equals(this.configNameField))
-					.Values.OfType<string>().Single(i => i.StartsWith(this.retrieveMultipleConfigurationEntity)).Replace(this.retrieveMultipleConfigurationEntity, "");
+					.Values.OfType<string>().Single(i => i.StartsWith(this.productConfigKey)).Replace(this.productConfigKey, "");
 				var valueCondition = query.Criteria.Conditions.SingleOrDefault(c => c.AttributeName.Equals(this.configValueField));
 				queryString = valueCondition?.Values.OfType<string>().SingleOrDefault();
 
@@ -133,10 +133,10 @@ public abstract class ConfiguredPlugin : IPlugin
 								n.Attributes["attribute"].Value,
 								n.Attributes["value"]?.Value ?? string.Empty)).ToList();
 
-					if (filterAttributes.Any(n => n.Key == this.configNameField && n.Value.StartsWith(this.retrieveMultipleConfigurationEntity)))
+					if (filterAttributes.Any(n => n.Key == this.configNameField && n.Value.StartsWith(this.productConfigKey)))
 					{
 						var nameAttribute = filterAttributes.Single(n => n.Key == this.configNameField);
-						var guidToken = nameAttribute.Value.Replace(this.retrieveMultipleConfigurationEntity, "");
+						var guidToken = nameAttribute.Value.Replace(this.productConfigKey, "");
 						var valueAttribute = filterAttributes.SingleOrDefault(n => n.Key == this.configValueField);
 						// SingleOrDefault on a KeyValuePair returns a default pair with a null
 						// Value when there is no value condition, which parses as no parameters.
@@ -197,22 +197,18 @@ public abstract class ConfiguredPlugin : IPlugin
 
 			// The returned record is synthetic: a fresh id is generated on every call, and the
 			// same id is also written to the "{entity}Id" attribute. Nothing is stored.
-			var auditId = Guid.NewGuid();
-			var auditEntity = new Entity(context.PrimaryEntityName);
-			auditEntity.Id = auditId;
-			var auditEntityBindingField = string.Format("{0}Id", context.PrimaryEntityName);
-			auditEntity[auditEntityBindingField] = auditId;
-			var configNameField = this.configNameField;
-			auditEntity[configNameField] = originalGuidToken;
-			var configValueField = this.configValueField;
-			auditEntity[configValueField] = result;
-
-			var auditRecord = auditEntity;
+			var resultId = Guid.NewGuid();
+			var resultRecord = new Entity(context.PrimaryEntityName);
+			resultRecord.Id = resultId;
+			var resultIdField = string.Format("{0}Id", context.PrimaryEntityName);
+			resultRecord[resultIdField] = resultId;
+			resultRecord[this.configNameField] = originalGuidToken;
+			resultRecord[this.configValueField] = result;
 
 			// The collection is cleared first so the caller always sees exactly one record,
 			// holding either the result or the error.
 			businessEntityCollection.Entities.Clear();
-			businessEntityCollection.Entities.Add(auditRecord);
+			businessEntityCollection.Entities.Add(resultRecord);
 		}
 	}
 

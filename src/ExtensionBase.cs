@@ -37,7 +37,7 @@ public abstract class ExtensionBase : ConfiguredPlugin
             new ProductionRegistrationApi();
     }
 
-    protected ushort ProductCode => CrmSchema.__nf65ff6721d223be5995cb84e();
+    protected ushort ProductCode => CrmSchema.GetProductCode();
 
     protected override PluginResultWrapper ExecuteCore(
         IPluginExecutionContext context, IOrganizationService service,
@@ -101,7 +101,7 @@ public abstract class ExtensionBase : ConfiguredPlugin
     {
         ApiResultWrapper apiResult = new ApiResultWrapper();
         string aggregateKey;
-        RegFormValues v;
+        RegFormValues formValues;
         NameValueCollection headers;
 
         const string caseTitleKey = "CaseTitle";
@@ -134,9 +134,9 @@ public abstract class ExtensionBase : ConfiguredPlugin
                 ListAllPlans = true
             };
 
-            var statusResponse = statusRequest.Serialize();
+            var statusRequestJson = statusRequest.Serialize();
 
-            apiResult = ApiClient.Status(statusResponse, ProductCode);
+            apiResult = ApiClient.Status(statusRequestJson, ProductCode);
         }
 
         else if (IsActionEqual(action, eActionNames.Subscribe))
@@ -153,8 +153,8 @@ public abstract class ExtensionBase : ConfiguredPlugin
             string signUpUrl = parameters["PostUrl"];
             // OrgPackageInfo from the submitted form is replaced so the organization id, name and
             // product code always come from the execution context.
-            v = formStr.Deserialize<RegFormValues>();
-            v.OrgPackageInfo = new OrgPackageInfo
+            formValues = formStr.Deserialize<RegFormValues>();
+            formValues.OrgPackageInfo = new OrgPackageInfo
             {
                 OrgId = GetOrganizationId(context),
                 ServerUrl = signUpUrl,
@@ -165,7 +165,7 @@ public abstract class ExtensionBase : ConfiguredPlugin
             // The header carries the record count from GetOrgSubscriptionIKey as text, e.g. "3"
             // when three records match.
             headers["_aggregateKey"] = GetOrgSubscriptionIKey(service).ToString();
-            apiResult = ApiClient.Subscribe(v.Serialize(), ProductCode, headers);
+            apiResult = ApiClient.Subscribe(formValues.Serialize(), ProductCode, headers);
         }
 
         else if (IsActionEqual(action, eActionNames.UnSubscribe))
@@ -214,15 +214,15 @@ public abstract class ExtensionBase : ConfiguredPlugin
             const string customCaseStatus = @"No se puede crear una organización de prueba.";
 
             var caseTitle = parameters[caseTitleKey];
-            var custoCase = new Entity(CrmSchema.__nc9f4462ccc51faeb8799d064())
+            var customCase = new Entity(CrmSchema.GetCaseEntityName())
             {
-                [CrmSchema.__n2b29f93eeadb218836e2aad3()] = customCaseStatus,
-                [CrmSchema.__n73545085c3802a82a0353d24()] = caseTitle
+                [CrmSchema.GetCaseStatusAttribute()] = customCaseStatus,
+                [CrmSchema.GetCaseTitleAttribute()] = caseTitle
             };
 
             // The case record is created in CRM before the success result is built; if Create
             // throws, no result is set here and the outer handler reports the failure.
-            service.Create(custoCase);
+            service.Create(customCase);
             // Success with Ready type signals the caller that the case was recorded; no remote
             // call is made for this action.
             apiResult = new ApiResultWrapper { Success = true, Message = "", Type = OperationStatus.Ready.ToString(), Data = null };
@@ -242,7 +242,7 @@ public abstract class ExtensionBase : ConfiguredPlugin
     {
         // Counts records of this entity whose flag field is not true; ColumnSet(false) and a page
         // size of 1 keep the payload minimal, since only TotalRecordCount is used.
-        var query = new QueryExpression(CrmSchema.__nc8a41f18a42b61d055ab4cf3())
+        var query = new QueryExpression(CrmSchema.GetExtensionEntityName())
         {
             ColumnSet = new ColumnSet(false),
             Criteria = new FilterExpression
@@ -250,7 +250,7 @@ public abstract class ExtensionBase : ConfiguredPlugin
                 FilterOperator = LogicalOperator.And,
                 Conditions =
                 {
-                    new ConditionExpression(CrmSchema.__n6180869898d6110614396be0(), ConditionOperator.NotEqual, true)
+                    new ConditionExpression(CrmSchema.GetSubscribedAttribute(), ConditionOperator.NotEqual, true)
                 }
             },
             PageInfo = new PagingInfo
@@ -267,52 +267,52 @@ public abstract class ExtensionBase : ConfiguredPlugin
         return service.RetrieveMultiple(query).TotalRecordCount;
     }
 
-    internal static Type GetExceptionType(Exception a)
+    internal static Type GetExceptionType(Exception exception)
     {
-        return a.GetType();
+        return exception.GetType();
     }
 
-    internal static string GetMemberName(MemberInfo a)
+    internal static string GetMemberName(MemberInfo member)
     {
-        return a.Name;
+        return member.Name;
     }
 
-    internal static string GetExceptionMessage(Exception a)
+    internal static string GetExceptionMessage(Exception exception)
     {
-        return a.Message;
+        return exception.Message;
     }
 
-    internal static string ConcatStrings(string[] a)
+    internal static string ConcatStrings(string[] values)
     {
-        return string.Concat(a);
+        return string.Concat(values);
     }
 
-    internal static void Trace(ITracingService a, string c, object[] e)
+    internal static void Trace(ITracingService trace, string format, object[] args)
     {
-        a.Trace(c, e);
+        trace.Trace(format, args);
     }
 
     /// <summary>
     /// Ordinal, case-sensitive comparison; action names must match exactly.
     /// </summary>
-    internal static bool IsActionEqual(string a, string c)
+    internal static bool IsActionEqual(string action, string expected)
     {
-        return string.Equals(a, c);
+        return string.Equals(action, expected);
     }
 
-    internal static InvalidPluginExecutionException CreatePluginException(string a)
+    internal static InvalidPluginExecutionException CreatePluginException(string message)
     {
-        return new InvalidPluginExecutionException(a);
+        return new InvalidPluginExecutionException(message);
     }
 
-    internal static string GetOrganizationName(IExecutionContext a)
+    internal static string GetOrganizationName(IExecutionContext context)
     {
-        return a.OrganizationName;
+        return context.OrganizationName;
     }
 
-    internal static Guid GetOrganizationId(IExecutionContext a)
+    internal static Guid GetOrganizationId(IExecutionContext context)
     {
-        return a.OrganizationId;
+        return context.OrganizationId;
     }
 
     internal static NameValueCollection CreateNameValueCollection()
@@ -320,19 +320,19 @@ public abstract class ExtensionBase : ConfiguredPlugin
         return new NameValueCollection();
     }
 
-    internal static QueryExpression CreateQueryExpression(string a)
+    internal static QueryExpression CreateQueryExpression(string entityName)
     {
-        return new QueryExpression(a);
+        return new QueryExpression(entityName);
     }
 
-    internal static ColumnSet CreateColumnSet(bool a)
+    internal static ColumnSet CreateColumnSet(bool allColumns)
     {
-        return new ColumnSet(a);
+        return new ColumnSet(allColumns);
     }
 
-    internal static void SetColumnSet(QueryExpression a, ColumnSet c)
+    internal static void SetColumnSet(QueryExpression query, ColumnSet columns)
     {
-        a.ColumnSet = c;
+        query.ColumnSet = columns;
     }
 
     internal static FilterExpression CreateFilterExpression()
@@ -340,27 +340,27 @@ public abstract class ExtensionBase : ConfiguredPlugin
         return new FilterExpression();
     }
 
-    internal static void SetFilterOperator(FilterExpression a, LogicalOperator c)
+    internal static void SetFilterOperator(FilterExpression filter, LogicalOperator filterOperator)
     {
-        a.FilterOperator = c;
+        filter.FilterOperator = filterOperator;
     }
 
-    internal static DataCollection<ConditionExpression> GetConditions(FilterExpression a)
+    internal static DataCollection<ConditionExpression> GetConditions(FilterExpression filter)
     {
-        return a.Conditions;
+        return filter.Conditions;
     }
 
     internal static ConditionExpression CreateConditionExpression(
-        string a,
-        ConditionOperator c,
-        object e)
+        string attributeName,
+        ConditionOperator conditionOperator,
+        object value)
     {
-        return new ConditionExpression(a, c, e);
+        return new ConditionExpression(attributeName, conditionOperator, value);
     }
 
-    internal static void SetCriteria(QueryExpression a, FilterExpression c)
+    internal static void SetCriteria(QueryExpression query, FilterExpression criteria)
     {
-        a.Criteria = c;
+        query.Criteria = criteria;
     }
 
     internal static PagingInfo CreatePagingInfo()
@@ -368,40 +368,40 @@ public abstract class ExtensionBase : ConfiguredPlugin
         return new PagingInfo();
     }
 
-    internal static void SetReturnTotalRecordCount(PagingInfo a, bool c)
+    internal static void SetReturnTotalRecordCount(PagingInfo pageInfo, bool returnTotalRecordCount)
     {
-        a.ReturnTotalRecordCount = c;
+        pageInfo.ReturnTotalRecordCount = returnTotalRecordCount;
     }
 
-    internal static void SetPageNumber(PagingInfo a, int c)
+    internal static void SetPageNumber(PagingInfo pageInfo, int pageNumber)
     {
-        a.PageNumber = c;
+        pageInfo.PageNumber = pageNumber;
     }
 
-    internal static void SetPagingCookie(PagingInfo a, string c)
+    internal static void SetPagingCookie(PagingInfo pageInfo, string pagingCookie)
     {
-        a.PagingCookie = c;
+        pageInfo.PagingCookie = pagingCookie;
     }
 
-    internal static void SetPageCount(PagingInfo a, int c)
+    internal static void SetPageCount(PagingInfo pageInfo, int count)
     {
-        a.Count = c;
+        pageInfo.Count = count;
     }
 
-    internal static void SetPageInfo(QueryExpression a, PagingInfo c)
+    internal static void SetPageInfo(QueryExpression query, PagingInfo pageInfo)
     {
-        a.PageInfo = c;
+        query.PageInfo = pageInfo;
     }
 
     internal static EntityCollection RetrieveMultiple(
-        IOrganizationService a,
-        QueryBase c)
+        IOrganizationService service,
+        QueryBase query)
     {
-        return a.RetrieveMultiple(c);
+        return service.RetrieveMultiple(query);
     }
 
-    internal static int GetTotalRecordCount(EntityCollection a)
+    internal static int GetTotalRecordCount(EntityCollection results)
     {
-        return a.TotalRecordCount;
+        return results.TotalRecordCount;
     }
 }

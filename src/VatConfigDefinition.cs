@@ -45,40 +45,32 @@ internal class VatConfigDefinition : ConfigurationTarget, ExtensionConfig
         return GetConfigName();
     }
 
-    // The members below are read by ExtensionBase under these names.
-
-    /// <summary>Product code sent to the registration service.</summary>
-    public ushort __nf65ff6721d223be5995cb84e()
-    {
-        return GetProductCode();
-    }
-
     /// <summary>Entity of the case record that GetUpgradeScreenType creates.</summary>
-    public string __nc9f4462ccc51faeb8799d064()
+    public string GetCaseEntityName()
     {
         return "incident";
     }
 
     /// <summary>Case field that holds the status text.</summary>
-    public string __n2b29f93eeadb218836e2aad3()
+    public string GetCaseStatusAttribute()
     {
         return "description";
     }
 
     /// <summary>Case field that holds the title.</summary>
-    public string __n73545085c3802a82a0353d24()
+    public string GetCaseTitleAttribute()
     {
         return "title";
     }
 
     /// <summary>Entity of the extension records, one per extension, that Subscribe counts.</summary>
-    public string __nc8a41f18a42b61d055ab4cf3()
+    public string GetExtensionEntityName()
     {
         return "ddo_extension";
     }
 
     /// <summary>Flag of an extension record that tells it is subscribed.</summary>
-    public string __n6180869898d6110614396be0()
+    public string GetSubscribedAttribute()
     {
         return "ddo_subscribed";
     }
