@@ -22,7 +22,7 @@ internal class EmailMailboxQuery : MailboxEmailSource
     /// state, with status Sent or Completed. Rows are newest first by the time the email actually
     /// ended.
     /// </summary>
-    protected override IEnumerable<EmailViewModel> FetchMailboxEmails(ListOptions options)
+    protected override IEnumerable<EmailViewModel> FetchSentEmails(ListOptions options)
     {
         IEnumerable<EmailViewModel> emails = null;
 
@@ -230,7 +230,7 @@ internal class EmailMailboxQuery : MailboxEmailSource
     /// Lists outgoing drafts sent by the record. Drafts are filtered by status code only, not by
     /// state, and are ordered by creation time instead of ActualEnd.
     /// </summary>
-    protected override IEnumerable<EmailViewModel> FetchQueuedEmails(ListOptions options)
+    protected override IEnumerable<EmailViewModel> FetchDraftEmails(ListOptions options)
     {
         IEnumerable<EmailViewModel> emails = null;
         using (var context = new OrganizationServiceContext(service))
@@ -319,7 +319,7 @@ internal class EmailMailboxQuery : MailboxEmailSource
     /// Lists outgoing emails from the record that are still in flight or have failed: PendingSend,
     /// Sending or Failed. Like drafts, they are ordered and timestamped by CreatedOn.
     /// </summary>
-    protected override IEnumerable<EmailViewModel> FetchRecipientEmails(ListOptions options)
+    protected override IEnumerable<EmailViewModel> FetchOutboxEmails(ListOptions options)
     {
         IEnumerable<EmailViewModel> emails = null;
         using (var context = new OrganizationServiceContext(service))

@@ -31,17 +31,17 @@ abstract class MailboxEmailSource {
     public IEnumerable<EmailViewModel> GetEmails(ListOptions options) {
         switch (options.Folder) {
             case Folder.Inbox: return FetchReceivedEmails(options);
-            case Folder.Drafts: return FetchQueuedEmails(options);
-            case Folder.Outbox: return FetchRecipientEmails(options);
-            case Folder.SentItems: return FetchMailboxEmails(options);
+            case Folder.Drafts: return FetchDraftEmails(options);
+            case Folder.Outbox: return FetchOutboxEmails(options);
+            case Folder.SentItems: return FetchSentEmails(options);
             // Any Folder value outside these four, including an integer cast to Folder, throws;
             // the message carries the numeric value because an undefined enum value has no name.
             default: throw new NotImplementedException($"Unexpected value: Folder = {(int)options.Folder}");
         }
     }
     protected abstract IEnumerable<EmailViewModel> FetchReceivedEmails(ListOptions options);
-    protected abstract IEnumerable<EmailViewModel> FetchQueuedEmails(ListOptions options);
-    protected abstract IEnumerable<EmailViewModel> FetchRecipientEmails(ListOptions options);
-    protected abstract IEnumerable<EmailViewModel> FetchMailboxEmails(ListOptions options);
+    protected abstract IEnumerable<EmailViewModel> FetchDraftEmails(ListOptions options);
+    protected abstract IEnumerable<EmailViewModel> FetchOutboxEmails(ListOptions options);
+    protected abstract IEnumerable<EmailViewModel> FetchSentEmails(ListOptions options);
 
 }

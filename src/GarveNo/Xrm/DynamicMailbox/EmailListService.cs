@@ -21,7 +21,7 @@ namespace GarveNo.Xrm.DynamicMailbox
         /// Lists this user's sent mail: outgoing e-mails (DirectionCode true) that are completed,
         /// newest ActualEnd first.
         /// </summary>
-        protected override IEnumerable<Models.EmailViewModel> FetchMailboxEmails(Models.ListOptions options)
+        protected override IEnumerable<Models.EmailViewModel> FetchSentEmails(Models.ListOptions options)
         {
             IEnumerable<Models.EmailViewModel> result;
             using (var context = new OrganizationServiceContext(service))
@@ -115,7 +115,7 @@ namespace GarveNo.Xrm.DynamicMailbox
         /// <summary>
         /// Lists drafts: outgoing e-mails whose status reason is Draft.
         /// </summary>
-        protected override IEnumerable<Models.EmailViewModel> FetchQueuedEmails(Models.ListOptions options)
+        protected override IEnumerable<Models.EmailViewModel> FetchDraftEmails(Models.ListOptions options)
         {
             IEnumerable<Models.EmailViewModel> result;
             using (var context = new OrganizationServiceContext(service))
@@ -161,7 +161,7 @@ namespace GarveNo.Xrm.DynamicMailbox
         /// Lists outgoing mail that is pending send, sending or failed, so the user can see
         /// messages that are still waiting or did not go out.
         /// </summary>
-        protected override IEnumerable<Models.EmailViewModel> FetchRecipientEmails(Models.ListOptions options)
+        protected override IEnumerable<Models.EmailViewModel> FetchOutboxEmails(Models.ListOptions options)
         {
             IEnumerable<Models.EmailViewModel> result;
             using (var context = new OrganizationServiceContext(service))

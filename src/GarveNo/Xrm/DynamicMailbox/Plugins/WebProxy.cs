@@ -117,7 +117,7 @@ namespace GarveNo.Xrm.DynamicMailbox.Plugins
 
             using (var context = new OrganizationServiceContext(service))
             {
-                var inboxEmails = MailboxEmailSource.Create(service, options.Mode).GetEmails(options).ToList();
+                var folderEmails = MailboxEmailSource.Create(service, options.Mode).GetEmails(options).ToList();
 
                 if (options.Type == "queue")
                 {
@@ -132,7 +132,7 @@ namespace GarveNo.Xrm.DynamicMailbox.Plugins
                     // Left outer join: mailbox emails without an active queue item are kept with a
                     // null QueueItemId rather than dropped. Only an active item that no worker has
                     // taken can be picked.
-                    result = (from e in inboxEmails
+                    result = (from e in folderEmails
                                         join q in queueitems.AsEnumerable()
                                         on e.Id equals q.ObjectId.Id
                                         into jq
@@ -152,7 +152,7 @@ namespace GarveNo.Xrm.DynamicMailbox.Plugins
                 else
                 {
                     // Non-queue types return the source's view models unchanged.
-                    result = inboxEmails.ToList();
+                    result = folderEmails.ToList();
                 }
             }
 
