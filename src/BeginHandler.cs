@@ -39,7 +39,7 @@ public abstract class DuplicateRemovalPlugin : IPlugin
 		var target = (Entity)executionContext.InputParameters["Target"];
 		// Only the post-operation stage (40) does the cleanup, so the record being saved is
 		// already committed and other stages pass through untouched.
-		if (executionContext.Stage != 40)
+		if (executionContext.Stage != (int)PluginStage.PostOperation)
 		{
 			return;
 		}

@@ -7,21 +7,21 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// Base for plugins that keep one record per configuration name: after a record is saved, every
-/// other record of the same entity with an equal value in the ConfigName attribute is deleted.
+/// other record of the same entity with an equal value in the config name attribute is deleted.
 /// </summary>
 public abstract class ConfigRecordCleanupPlugin : IPlugin
 {
-    private string configName;
+    private string configNameAttribute;
 
-    protected string ConfigName
+    protected string ConfigNameAttribute
     {
         get
         {
-            return this.configName;
+            return this.configNameAttribute;
         }
         set
         {
-            this.configName = value;
+            this.configNameAttribute = value;
         }
     }
 
@@ -31,48 +31,44 @@ public abstract class ConfigRecordCleanupPlugin : IPlugin
     /// </summary>
     public ConfigRecordCleanupPlugin(ConfigurationTarget config)
     {
-        this.ConfigName = config.GetNameAttribute();
+        this.ConfigNameAttribute = config.GetNameAttribute();
     }
 
     public void Execute(IServiceProvider serviceProvider)
     {
         IPluginExecutionContext pluginExecutionContext = (IPluginExecutionContext)serviceProvider.GetService(typeof(IPluginExecutionContext));
         IOrganizationServiceFactory organizationServiceFactory = (IOrganizationServiceFactory)serviceProvider.GetService(typeof(IOrganizationServiceFactory));
-        IOrganizationService service = organizationServiceFactory.CreateOrganizationService(new Guid?(pluginExecutionContext.UserId));
+        IOrganizationService service = organizationServiceFactory.CreateOrganizationService(pluginExecutionContext.UserId);
         Entity targetEntity = (Entity)pluginExecutionContext.InputParameters["Target"];
 
         // Stage 40 is post-operation, so the saved record already exists and its Id is known; in
         // any other stage the plugin returns before any query or delete.
-        if (pluginExecutionContext.Stage != 40)
+        if (pluginExecutionContext.Stage != (int)PluginStage.PostOperation)
         {
             return;
         }
 
-        string configValue = targetEntity.GetAttributeValue<string>(this.ConfigName);
+        string configName = targetEntity.GetAttributeValue<string>(this.ConfigNameAttribute);
         // A missing, empty or whitespace value fails the save rather than matching every record
         // with an empty name.
-        if (string.IsNullOrWhiteSpace(configValue))
+        if (string.IsNullOrWhiteSpace(configName))
         {
-            throw new InvalidPluginExecutionException(string.Format("Packages Configuration '{0}' must be set in configuration.", this.ConfigName));
+            throw new InvalidPluginExecutionException(string.Format("Packages Configuration '{0}' must be set in configuration.", this.ConfigNameAttribute));
         }
 
-        QueryExpression entity;
-        entity = new QueryExpression(targetEntity.LogicalName);
-        FilterExpression filterExpression;
-        filterExpression = new FilterExpression();
+        QueryExpression query = new QueryExpression(targetEntity.LogicalName);
+        FilterExpression filterExpression = new FilterExpression();
         filterExpression.FilterOperator = LogicalOperator.And;
-        filterExpression.Conditions.Add(new ConditionExpression(this.ConfigName, ConditionOperator.Equal, configValue));
-        entity.Criteria = filterExpression;
+        filterExpression.Conditions.Add(new ConditionExpression(this.ConfigNameAttribute, ConditionOperator.Equal, configName));
+        query.Criteria = filterExpression;
         // The saved record is excluded by Id, so it survives while all duplicates go; the list is
         // materialised before deleting so the result set is not read while records are removed.
-        service.RetrieveMultiple(entity).Entities.Where(delegate (Entity entity2)
+        service.RetrieveMultiple(query).Entities.Where(delegate (Entity record)
         {
-            Guid id = entity2.Id;
-            Guid id2 = targetEntity.Id;
-            return id != id2;
-        }).ToList<Entity>().ForEach(delegate (Entity entity2)
+            return record.Id != targetEntity.Id;
+        }).ToList().ForEach(delegate (Entity record)
         {
-            service.Delete(entity2.LogicalName, entity2.Id);
+            service.Delete(record.LogicalName, record.Id);
         });
     }
 }

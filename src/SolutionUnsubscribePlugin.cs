@@ -24,14 +24,11 @@ public abstract class SolutionUnsubscribePlugin : IPlugin
     {
         IPluginExecutionContext pluginExecutionContext = (IPluginExecutionContext)serviceProvider.GetService(typeof(IPluginExecutionContext));
 
-        IOrganizationService service = ((IOrganizationServiceFactory)serviceProvider.GetService(typeof(IOrganizationServiceFactory))).CreateOrganizationService(new Guid?(pluginExecutionContext.UserId));
+        IOrganizationService service = ((IOrganizationServiceFactory)serviceProvider.GetService(typeof(IOrganizationServiceFactory))).CreateOrganizationService(pluginExecutionContext.UserId);
         EntityReference entityReference = (EntityReference)pluginExecutionContext.InputParameters["Target"];
         // Only the unique name is read; the target reference alone does not say which solution is
         // being removed.
-        Entity entity = service.Retrieve(entityReference.LogicalName, entityReference.Id, new ColumnSet(new string[]
-        {
-            "uniquename"
-        }));
+        Entity entity = service.Retrieve(entityReference.LogicalName, entityReference.Id, new ColumnSet("uniquename"));
 
         // Removal of any other solution is ignored; the comparison is ordinal and case-sensitive.
         if (!string.Equals(this.solutionUniqueName, entity.GetAttributeValue<string>("uniquename")))
@@ -41,7 +38,7 @@ public abstract class SolutionUnsubscribePlugin : IPlugin
 
         // The request is sent before the removal completes; a response with Success false throws,
         // which cancels the removal.
-        if (!ApiClient.SendPut(JsonHelper.Serialize<UnsubscribeRequest>(new UnsubscribeRequest
+        if (!ApiClient.SendPut(JsonHelper.Serialize(new UnsubscribeRequest
         {
             OrgPackageInfo = new OrgPackageInfo
             {
