@@ -25,11 +25,11 @@ public abstract class DuplicateRemovalPlugin : IPlugin
 		get;
 		set;
 	}
-	public DuplicateRemovalPlugin(ConfigurationTarget initialization)
+	public DuplicateRemovalPlugin(ConfigurationTarget config)
 	{
 		// The attribute compared on is the configured plugin assembly name, set once at
 		// construction.
-		AttributeName = initialization.GetNameAttribute();
+		AttributeName = config.GetNameAttribute();
 	}
 	public void Execute(IServiceProvider serviceProvider)
 	{

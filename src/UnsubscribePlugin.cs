@@ -10,13 +10,13 @@ public abstract class UnsubscribePlugin : IPlugin
 {
 	protected readonly RegistrationApiClient Client;
 	protected readonly ExtensionConfig Product;
-	protected UnsubscribePlugin(ExtensionConfig initialization, bool useCw = true)
+	protected UnsubscribePlugin(ExtensionConfig config, bool useSandbox = true)
 	{
-		Product = initialization;
+		Product = config;
 
 		// The flag picks which registration endpoint is called; by default the sandbox client is
 		// used.
-		if (useCw)
+		if (useSandbox)
 		{
 			Client = new SandboxRegistrationApi();
 			return;
@@ -31,7 +31,7 @@ public abstract class UnsubscribePlugin : IPlugin
 		var organizationService = factory.CreateOrganizationService(executionContext.UserId);
 		var target = (EntityReference)executionContext.InputParameters["Target"];
 		// Only the name is requested; it tells which extension the record stands for.
-		var entity = organizationService.Retrieve(target.LogicalName, target.Id, new Microsoft.Xrm.Sdk.Query.ColumnSet(new string[] { "ddo_name" }));
+		var entity = organizationService.Retrieve(target.LogicalName, target.Id, new Microsoft.Xrm.Sdk.Query.ColumnSet("ddo_name"));
 		if (string.Equals(Product.GetConfigName(), entity.GetAttributeValue<string>("ddo_name"))) // only stop subscription on the dynamicvat, other extension are not concerned
 		{
 			var request = new UnsubscribeRequest
