@@ -21,9 +21,9 @@ internal static class ConfigurationQueries
 
 	private static class BlankChecker
 	{
-		internal static bool IsBlank(string a)
+		internal static bool IsBlank(string text)
 		{
-			return string.IsNullOrWhiteSpace(a);
+			return string.IsNullOrWhiteSpace(text);
 		}
 	}
 
@@ -36,21 +36,21 @@ internal static class ConfigurationQueries
 			return ConfigurationQueries.NameMatcher.NamesEqual(e.Name, this.TargetName);
 		}
 
-		internal static bool NamesEqual(string a, string c)
+		internal static bool NamesEqual(string name, string otherName)
 		{
-			return a == c;
+			return name == otherName;
 		}
 	}
 
 	public static IList<ConfigurationEntry> GetConfigurationEntries(
 		IOrganizationService service,
-		ConfigurationTarget cip,
+		ConfigurationTarget config,
 		params string[] keys)
 	{
 		ConfigurationEntryFactory factory = new ConfigurationEntryFactory();
-		factory.NameAttribute = cip.GetNameAttribute();
-		factory.ValueAttribute = cip.GetValueAttribute();
-		string entityName = cip.GetEntityLogicalName();
+		factory.NameAttribute = config.GetNameAttribute();
+		factory.ValueAttribute = config.GetValueAttribute();
+		string entityName = config.GetEntityLogicalName();
 		QueryExpression query = ConfigurationQueries.CreateQueryExpression();
 		ConfigurationQueries.SetEntityName(query, entityName);
 		ConfigurationQueries.SetColumnSet(query, ConfigurationQueries.CreateColumnSet(new string[]
@@ -69,9 +69,9 @@ internal static class ConfigurationQueries
 			ConfigurationQueries.GetFilters(ConfigurationQueries.GetCriteria(query)).Add(filter);
 		}
 		return ConfigurationQueries.GetEntities(ConfigurationQueries.RetrieveEntities(service, query))
-			.Select(new Func<Entity, ConfigurationEntry>(factory.ToConfigurationEntry))
+			.Select(factory.ToConfigurationEntry)
 			.Where(e => !BlankChecker.IsBlank(e.Name) && !BlankChecker.IsBlank(e.Value))
-			.ToList<ConfigurationEntry>();
+			.ToList();
 	}
 
 	public static string GetValue(this IList<ConfigurationEntry> conf, string name)
@@ -82,7 +82,7 @@ internal static class ConfigurationQueries
 		{
 			return null;
 		}
-		return conf.FirstOrDefault(new Func<ConfigurationEntry, bool>(matcher.MatchesName))?.Value;
+		return conf.FirstOrDefault(matcher.MatchesName)?.Value;
 	}
 
 	internal static QueryExpression CreateQueryExpression()
@@ -90,19 +90,19 @@ internal static class ConfigurationQueries
 		return new QueryExpression();
 	}
 
-	internal static void SetEntityName(QueryExpression a, string c)
+	internal static void SetEntityName(QueryExpression query, string entityName)
 	{
-		a.EntityName = c;
+		query.EntityName = entityName;
 	}
 
-	internal static ColumnSet CreateColumnSet(string[] a)
+	internal static ColumnSet CreateColumnSet(string[] columns)
 	{
-		return new ColumnSet(a);
+		return new ColumnSet(columns);
 	}
 
-	internal static void SetColumnSet(QueryExpression a, ColumnSet c)
+	internal static void SetColumnSet(QueryExpression query, ColumnSet columns)
 	{
-		a.ColumnSet = c;
+		query.ColumnSet = columns;
 	}
 
 	internal static FilterExpression CreateFilterExpression()
@@ -110,38 +110,38 @@ internal static class ConfigurationQueries
 		return new FilterExpression();
 	}
 
-	internal static void SetFilterOperator(FilterExpression a, LogicalOperator c)
+	internal static void SetFilterOperator(FilterExpression filter, LogicalOperator filterOperator)
 	{
-		a.FilterOperator = c;
+		filter.FilterOperator = filterOperator;
 	}
 
-	internal static DataCollection<ConditionExpression> GetConditions(FilterExpression a)
+	internal static DataCollection<ConditionExpression> GetConditions(FilterExpression filter)
 	{
-		return a.Conditions;
+		return filter.Conditions;
 	}
 
-	internal static ConditionExpression CreateCondition(string a, ConditionOperator c, object e)
+	internal static ConditionExpression CreateCondition(string attributeName, ConditionOperator conditionOperator, object value)
 	{
-		return new ConditionExpression(a, c, e);
+		return new ConditionExpression(attributeName, conditionOperator, value);
 	}
 
-	internal static FilterExpression GetCriteria(QueryExpression a)
+	internal static FilterExpression GetCriteria(QueryExpression query)
 	{
-		return a.Criteria;
+		return query.Criteria;
 	}
 
-	internal static DataCollection<FilterExpression> GetFilters(FilterExpression a)
+	internal static DataCollection<FilterExpression> GetFilters(FilterExpression filter)
 	{
-		return a.Filters;
+		return filter.Filters;
 	}
 
-	internal static EntityCollection RetrieveEntities(IOrganizationService a, QueryBase c)
+	internal static EntityCollection RetrieveEntities(IOrganizationService service, QueryBase query)
 	{
-		return a.RetrieveMultiple(c);
+		return service.RetrieveMultiple(query);
 	}
 
-	internal static DataCollection<Entity> GetEntities(EntityCollection a)
+	internal static DataCollection<Entity> GetEntities(EntityCollection results)
 	{
-		return a.Entities;
+		return results.Entities;
 	}
 }
