@@ -7,66 +7,65 @@ using System.Text;
 
 internal static class ApiClient
 {
-  public static ApiResultWrapper SendGet(string path, uint tenantId)
+  public static ApiResultWrapper SendGet(string body, uint productCode)
   {
     // The status request travels as a body, which GET cannot carry.
-    return ApiClient.Call("https://api1.example/", "POST", path, tenantId, null);
+    return ApiClient.Call("https://api1.example/", "POST", body, productCode, null);
   }
 
   public static ApiResultWrapper SendPost(
-    string path,
-    uint tenantId,
-    NameValueCollection payload = null)
+    string body,
+    uint productCode,
+    NameValueCollection headers = null)
   {
-    return ApiClient.Call("https://api2.example/", "POST", path, tenantId, payload);
+    return ApiClient.Call("https://api2.example/", "POST", body, productCode, headers);
   }
 
-  public static ApiResultWrapper SendPut(string path, uint tenantId)
+  public static ApiResultWrapper SendPut(string body, uint productCode)
   {
-    return ApiClient.Call("https://api3.example/", "PUT", path, tenantId, null);
+    return ApiClient.Call("https://api3.example/", "PUT", body, productCode, null);
   }
 
-  public static ApiResultWrapper SendDelete(string path, uint tenantId)
+  public static ApiResultWrapper SendDelete(string body, uint productCode)
   {
-    return ApiClient.Call("https://api4.example/", "DELETE", path, tenantId, null);
+    return ApiClient.Call("https://api4.example/", "DELETE", body, productCode, null);
   }
 
-  public static ApiResultWrapper SendPatch(string path, uint tenantId)
+  public static ApiResultWrapper SendPatch(string body, uint productCode)
   {
-    return ApiClient.Call("https://api5.example/", "PATCH", path, tenantId, null);
+    return ApiClient.Call("https://api5.example/", "PATCH", body, productCode, null);
   }
 
   /// <summary>
-  /// Every verb goes through here; since UrlFormat is "{0}", the base address alone is the URL and
-  /// path travels as the body.
+  /// Every verb goes through here; since UrlFormat is "{0}", the base address alone is the URL.
   /// </summary>
   private static ApiResultWrapper Call(
     string baseAddress,
     string method,
-    string path,
-    uint tenantId,
-    NameValueCollection payload = null)
+    string body,
+    uint productCode,
+    NameValueCollection headers = null)
   {
     try
     {
       HttpWebRequest httpWebRequest = WebRequest.CreateHttp(string.Format(ServiceConstants.UrlFormat, baseAddress));
       httpWebRequest.KeepAlive = false;
       httpWebRequest.Method = method;
-      // The user agent carries the tenant id as text, e.g. 42 becomes "42".
-      httpWebRequest.UserAgent = string.Format(ServiceConstants.UserAgentFormat, tenantId);
+      // The user agent carries the product code as text, e.g. 42 becomes "42".
+      httpWebRequest.UserAgent = string.Format(ServiceConstants.UserAgentFormat, productCode);
       httpWebRequest.ContentType = "application/json";
-      httpWebRequest.ContentLength = Encoding.UTF8.GetByteCount(path);
+      httpWebRequest.ContentLength = Encoding.UTF8.GetByteCount(body);
       httpWebRequest.Accept = "application/json";
       // 60000 ms, that is 60 seconds for the request.
       httpWebRequest.Timeout = 60000;
       httpWebRequest.Headers["Tenant-Id"] = ServiceConstants.DefaultHeaderValue;
-      if (payload != null)
-        httpWebRequest.Headers.Add(payload);
+      if (headers != null)
+        httpWebRequest.Headers.Add(headers);
       using (Stream requestStream = httpWebRequest.GetRequestStream())
       {
         if (requestStream == null)
           throw new InvalidPluginExecutionException("Failed to load API Request payload");
-        byte[] bytes = Encoding.UTF8.GetBytes(path);
+        byte[] bytes = Encoding.UTF8.GetBytes(body);
         requestStream.Write(bytes, 0, bytes.Length);
         requestStream.Flush();
       }

@@ -13,8 +13,8 @@ internal class NoKeepAliveWebClient : WebClient
 		return webRequest;
 	}
 
-	internal static void SetKeepAlive(HttpWebRequest a, bool c)
+	internal static void SetKeepAlive(HttpWebRequest request, bool keepAlive)
 	{
-		a.KeepAlive = c;
+		request.KeepAlive = keepAlive;
 	}
 }

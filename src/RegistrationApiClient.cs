@@ -12,10 +12,10 @@ public abstract class RegistrationApiClient
 
 	private readonly string apiKey;
 
-	public RegistrationApiClient(string baseUrl, string apikey)
+	public RegistrationApiClient(string baseUrl, string apiKey)
 	{
 		this.baseUrl = baseUrl;
-		this.apiKey = apikey;
+		this.apiKey = apiKey;
 	}
 
 	public ApiResultWrapper Status(string payload, uint productCode)
@@ -53,13 +53,13 @@ public abstract class RegistrationApiClient
 		string responseText = null;
 		try
 		{
-			byte[] array = RegistrationApiClient.GetBytes(RegistrationApiClient.GetUtf8Encoding(), data);
+			byte[] body = RegistrationApiClient.GetBytes(RegistrationApiClient.GetUtf8Encoding(), data);
 			HttpWebRequest httpWebRequest = RegistrationApiClient.CreateHttpRequest(RegistrationApiClient.FormatString(this.baseUrl, action));
 			RegistrationApiClient.SetKeepAlive(httpWebRequest, false);
 			RegistrationApiClient.SetMethod(httpWebRequest, method);
 			RegistrationApiClient.SetUserAgent(httpWebRequest, RegistrationApiClient.FormatString(PluginRoutes.CachedText, productCode));
 			RegistrationApiClient.SetContentType(httpWebRequest, Module.da<string>(413266454u));
-			RegistrationApiClient.SetContentLength(httpWebRequest, (long)array.Length);
+			RegistrationApiClient.SetContentLength(httpWebRequest, body.Length);
 			RegistrationApiClient.SetAccept(httpWebRequest, Module.dc<string>(2064734163u));
 			RegistrationApiClient.SetTimeout(httpWebRequest, 30000);
 			RegistrationApiClient.SetHeader(RegistrationApiClient.GetHeaders(httpWebRequest), Module.cy<string>(2679810483u), this.apiKey);
@@ -69,7 +69,7 @@ public abstract class RegistrationApiClient
 			}
 			using (Stream requestStream = RegistrationApiClient.GetRequestStream(httpWebRequest))
 			{
-				RegistrationApiClient.WriteBytes(requestStream, array, 0, array.Length);
+				RegistrationApiClient.WriteBytes(requestStream, body, 0, body.Length);
 				RegistrationApiClient.FlushStream(requestStream);
 			}
 			WebResponse webResponse = RegistrationApiClient.FetchResponse(httpWebRequest);
@@ -112,133 +112,133 @@ public abstract class RegistrationApiClient
 		return Encoding.UTF8;
 	}
 
-	internal static byte[] GetBytes(Encoding a, string c)
+	internal static byte[] GetBytes(Encoding encoding, string text)
 	{
-		return a.GetBytes(c);
+		return encoding.GetBytes(text);
 	}
 
-	internal static string FormatString(string a, object c)
+	internal static string FormatString(string format, object arg)
 	{
-		return string.Format(a, c);
+		return string.Format(format, arg);
 	}
 
-	internal static HttpWebRequest CreateHttpRequest(string a)
+	internal static HttpWebRequest CreateHttpRequest(string url)
 	{
-		return WebRequest.CreateHttp(a);
+		return WebRequest.CreateHttp(url);
 	}
 
-	internal static void SetKeepAlive(HttpWebRequest a, bool c)
+	internal static void SetKeepAlive(HttpWebRequest request, bool keepAlive)
 	{
-		a.KeepAlive = c;
+		request.KeepAlive = keepAlive;
 	}
 
-	internal static void SetMethod(WebRequest a, string c)
+	internal static void SetMethod(WebRequest request, string method)
 	{
-		a.Method = c;
+		request.Method = method;
 	}
 
-	internal static void SetUserAgent(HttpWebRequest a, string c)
+	internal static void SetUserAgent(HttpWebRequest request, string userAgent)
 	{
-		a.UserAgent = c;
+		request.UserAgent = userAgent;
 	}
 
-	internal static void SetContentType(WebRequest a, string c)
+	internal static void SetContentType(WebRequest request, string contentType)
 	{
-		a.ContentType = c;
+		request.ContentType = contentType;
 	}
 
-	internal static void SetContentLength(WebRequest a, long c)
+	internal static void SetContentLength(WebRequest request, long contentLength)
 	{
-		a.ContentLength = c;
+		request.ContentLength = contentLength;
 	}
 
-	internal static void SetAccept(HttpWebRequest a, string c)
+	internal static void SetAccept(HttpWebRequest request, string accept)
 	{
-		a.Accept = c;
+		request.Accept = accept;
 	}
 
-	internal static void SetTimeout(WebRequest a, int c)
+	internal static void SetTimeout(WebRequest request, int timeout)
 	{
-		a.Timeout = c;
+		request.Timeout = timeout;
 	}
 
-	internal static WebHeaderCollection GetHeaders(WebRequest a)
+	internal static WebHeaderCollection GetHeaders(WebRequest request)
 	{
-		return a.Headers;
+		return request.Headers;
 	}
 
-	internal static void SetHeader(NameValueCollection a, string c, string e)
+	internal static void SetHeader(NameValueCollection headers, string name, string value)
 	{
-		a[c] = e;
+		headers[name] = value;
 	}
 
-	internal static void AddHeaders(NameValueCollection a, NameValueCollection c)
+	internal static void AddHeaders(NameValueCollection headers, NameValueCollection additionalHeaders)
 	{
-		a.Add(c);
+		headers.Add(additionalHeaders);
 	}
 
-	internal static Stream GetRequestStream(WebRequest a)
+	internal static Stream GetRequestStream(WebRequest request)
 	{
-		return a.GetRequestStream();
+		return request.GetRequestStream();
 	}
 
-	internal static void WriteBytes(Stream a, byte[] c, int e, int i)
+	internal static void WriteBytes(Stream stream, byte[] buffer, int offset, int count)
 	{
-		a.Write(c, e, i);
+		stream.Write(buffer, offset, count);
 	}
 
-	internal static void FlushStream(Stream a)
+	internal static void FlushStream(Stream stream)
 	{
-		a.Flush();
+		stream.Flush();
 	}
 
-	internal static void DisposeResource(IDisposable a)
+	internal static void DisposeResource(IDisposable resource)
 	{
-		a.Dispose();
+		resource.Dispose();
 	}
 
-	internal static WebResponse FetchResponse(WebRequest a)
+	internal static WebResponse FetchResponse(WebRequest request)
 	{
-		return a.GetResponse();
+		return request.GetResponse();
 	}
 
-	internal static Stream OpenResponseStream(WebResponse a)
+	internal static Stream OpenResponseStream(WebResponse response)
 	{
-		return a.GetResponseStream();
+		return response.GetResponseStream();
 	}
 
-	internal static StreamReader CreateStreamReader(Stream a)
+	internal static StreamReader CreateStreamReader(Stream stream)
 	{
-		return new StreamReader(a);
+		return new StreamReader(stream);
 	}
 
-	internal static string ReadAllText(TextReader a)
+	internal static string ReadAllText(TextReader reader)
 	{
-		return a.ReadToEnd();
+		return reader.ReadToEnd();
 	}
 
-	internal static bool IsBlankText(string a)
+	internal static bool IsBlankText(string text)
 	{
-		return string.IsNullOrWhiteSpace(a);
+		return string.IsNullOrWhiteSpace(text);
 	}
 
-	internal static WebResponse ExtractResponse(WebException a)
+	internal static WebResponse ExtractResponse(WebException exception)
 	{
-		return a.Response;
+		return exception.Response;
 	}
 
-	internal static HttpStatusCode GetStatusCode(HttpWebResponse a)
+	internal static HttpStatusCode GetStatusCode(HttpWebResponse response)
 	{
-		return a.StatusCode;
+		return response.StatusCode;
 	}
 
-	internal static string FormatMessage(string a, object c, object e)
+	internal static string FormatMessage(string format, object arg0, object arg1)
 	{
-		return string.Format(a, c, e);
+		return string.Format(format, arg0, arg1);
 	}
 
-	internal static InvalidPluginExecutionException CreateApiException(string a)
+	internal static InvalidPluginExecutionException CreateApiException(string message)
 	{
-		return new InvalidPluginExecutionException(a);
+		return new InvalidPluginExecutionException(message);
 	}
 }

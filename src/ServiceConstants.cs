@@ -10,7 +10,7 @@ internal static class ServiceConstants
   internal static readonly string UrlFormat = "{0}";
   internal static readonly string UserAgentFormat = "{0}";
   /// <summary>
-  /// Action paths are passed as the path argument, which ApiClient writes as the request body.
+  /// Action paths are passed as the body argument, which ApiClient writes as the request body.
   /// </summary>
   internal const string StatusAction = "$do/Status";
   internal const string SubscribeAction = "$do/Subscribe";
