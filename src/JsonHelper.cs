@@ -37,8 +37,7 @@ internal static class JsonHelper
       // The input is read as UTF-8 bytes; a null json throws before any deserialization.
       using (MemoryStream memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(json)))
       {
-        object obj = serializer.ReadObject(memoryStream);
-        return (T) obj;
+        return (T) serializer.ReadObject(memoryStream);
       }
     }
     catch

@@ -4,15 +4,15 @@ internal class PropertyBag
 {
 	private readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
-	public object this[string a]
+	public object this[string key]
 	{
 		get
 		{
-			return this.Get<object>(a);
+			return this.Get<object>(key);
 		}
 		set
 		{
-			this.Set(a, value);
+			this.Set(key, value);
 		}
 	}
 
@@ -24,26 +24,26 @@ internal class PropertyBag
 		}
 	}
 
-	public T Get<T>(string c)
+	public T Get<T>(string key)
 	{
 		object obj;
-		if (this.values.TryGetValue(c, out obj) && obj is T)
+		if (this.values.TryGetValue(key, out obj) && obj is T)
 		{
 			return (T)obj;
 		}
 		return default(T);
 	}
 
-	public void Set(string c, object value)
+	public void Set(string key, object value)
 	{
-		this.values[c] = value;
+		this.values[key] = value;
 	}
 
-	public void CopyFrom(PropertyBag extendedContext)
+	public void CopyFrom(PropertyBag other)
 	{
-		foreach (string key in extendedContext.Keys)
+		foreach (string key in other.Keys)
 		{
-			this[key] = extendedContext[key];
+			this[key] = other[key];
 		}
 	}
 }

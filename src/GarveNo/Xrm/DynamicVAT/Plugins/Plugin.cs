@@ -22,7 +22,7 @@ namespace GarveNo.Xrm.DynamicVAT.Plugins
     public class WebProxy : ExtensionBase
     {
         public WebProxy()
-            : base(VatConfigDefinition.Instance, VatConfigKeys.IsEnabled)
+            : base(VatConfigDefinition.Instance, VatConfigKeys.UseSandbox)
         {
         }
 
