@@ -100,7 +100,7 @@ public abstract class ExtensionBase : ConfiguredPlugin
         Dictionary<string, string> parameters)
     {
         ApiResultWrapper apiResult = new ApiResultWrapper();
-        string aggregateKey;
+        string subscriptionKey;
         RegFormValues formValues;
         NameValueCollection headers;
 
@@ -118,7 +118,7 @@ public abstract class ExtensionBase : ConfiguredPlugin
 
             // With no stored SubscriptionKey entry, FirstOrDefault yields null and ProductKey is
             // sent as null rather than failing here.
-            aggregateKey = ConfigurationQueries.GetConfigurationEntries(service, CrmSchema, new[] { eConfigurationItem.SubscriptionKey })
+            subscriptionKey = ConfigurationQueries.GetConfigurationEntries(service, CrmSchema, new[] { eConfigurationItem.SubscriptionKey })
                 .FirstOrDefault()?.Value;
 
             var statusRequest = new StatusRequest
@@ -130,7 +130,7 @@ public abstract class ExtensionBase : ConfiguredPlugin
                     ServerUrl = parameters["ServerUrl"],
                     ProductCode = ProductCode
                 },
-                ProductKey = aggregateKey,
+                ProductKey = subscriptionKey,
                 ListAllPlans = true
             };
 
@@ -162,9 +162,9 @@ public abstract class ExtensionBase : ConfiguredPlugin
                 ProductCode = ProductCode
             };
             headers = CreateNameValueCollection();
-            // The header carries the record count from GetOrgSubscriptionIKey as text, e.g. "3"
+            // The header carries the record count from GetUnsubscribedExtensionCount as text, e.g. "3"
             // when three records match.
-            headers["_aggregateKey"] = GetOrgSubscriptionIKey(service).ToString();
+            headers["_aggregateKey"] = GetUnsubscribedExtensionCount(service).ToString();
             apiResult = ApiClient.Subscribe(formValues.Serialize(), ProductCode, headers);
         }
 
@@ -238,7 +238,7 @@ public abstract class ExtensionBase : ConfiguredPlugin
         return apiResult;
     }
 
-    private int GetOrgSubscriptionIKey(IOrganizationService service)
+    private int GetUnsubscribedExtensionCount(IOrganizationService service)
     {
         // Counts records of this entity whose flag field is not true; ColumnSet(false) and a page
         // size of 1 keep the payload minimal, since only TotalRecordCount is used.
